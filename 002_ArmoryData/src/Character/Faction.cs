@@ -1,0 +1,9 @@
+namespace ArmoryData.Character
+{
+    /// <summary>
+    /// A faction listed under a FactionCategory.
+    /// </summary>
+    public class Faction
+    {
+    }
+}
