@@ -3,10 +3,7 @@ using System.Drawing.Imaging;
 using System.IO.Compression;
 using System.Windows.Forms;
 
-using ArmoryViewer.Data;
-using ArmoryViewer.HTML;
 using ArmoryViewer.Properties;
-using ArmoryViewer.UserControls;
 
 namespace ArmoryViewer.Forms
 {

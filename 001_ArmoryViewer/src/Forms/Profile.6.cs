@@ -4,12 +4,6 @@ using System.Drawing.Drawing2D;
 using System.Drawing.Text;
 using System.Windows.Forms;
 using ArmoryData;
-using ArmoryData.Json;
-using ArmoryData.Models.Character;
-using ArmoryData.Models.Item;
-using Microsoft.WindowsAPICodePack.Dialogs;
-using Microsoft.WindowsAPICodePack.Shell;
-using Microsoft.WindowsAPICodePack.Shell.PropertySystem;
 
 namespace ArmoryViewer.Forms
 {

@@ -1,7 +1,5 @@
 using System.Windows.Forms;
 using ArmoryViewer.Classes;
-using ArmoryData.guildStuff;
-using ArmoryData.characterStuff;
 using System.Drawing.Drawing2D;
 
 namespace ArmoryViewer.Forms

@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using ArmoryData;
 using System.Collections.Generic;
-using Microsoft.WindowsAPICodePack.Dialogs;
 using System.Threading;
 
 namespace ArmoryViewer.Forms
