@@ -4,6 +4,7 @@ using System.IO;
 using System.Net;
 using System.Net.Sockets;
 using System.Text;
+using System.Text.RegularExpressions;
 using System.Threading;
 
 namespace ArmoryViewer.Tests
@@ -34,6 +35,22 @@ namespace ArmoryViewer.Tests
         public static string Page(string name)
         {
             return File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "data", name));
+        }
+
+        /// <summary>
+        /// Answers as the armory and the item site would, from the pages of tests/data: an
+        /// achievement category (c=ID) from achievements-category-ID.xml, an item (item=ID) from
+        /// item-ID.xml and its tooltip (&amp;power) from tooltip-ID.txt, any other page by its
+        /// name; null (404) where tests/data has none.
+        /// </summary>
+        public static string Armory(Uri url)
+        {
+            Match item = Regex.Match(url.Query, @"[?&]item=(-?\d+)");
+            Match category = Regex.Match(url.Query, @"[?&]c=(\d+)");
+            string name = item.Success ? (url.Query.EndsWith("&power") ? "tooltip-" + item.Groups[1] + ".txt" : "item-" + item.Groups[1] + ".xml")
+                : category.Success ? "achievements-category-" + category.Groups[1] + ".xml" : url.AbsolutePath.TrimStart('/');
+            string path = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "data", name);
+            return File.Exists(path) ? File.ReadAllText(path) : null;
         }
 
         void Serve()

@@ -10,7 +10,6 @@ using Microsoft.WindowsAPICodePack.Dialogs;
 using System.Windows.Media.Effects;
 using ArmoryData.Character;
 using System.ComponentModel;
-using ArmoryViewer.Properties;
 using System.Windows.Data;
 using System.Globalization;
 using ArmoryViewer.Classes;
@@ -452,6 +451,8 @@ namespace ArmoryViewer
 				win.Character = character;
 				win.ParseData();
 				win.Show();
+				// Close lets the finished dialog close without asking.
+				pgs.StandardButtons = TaskDialogStandardButtons.Close;
 				pgs.CloseDialog();
 			}
 			catch (Exception ex)

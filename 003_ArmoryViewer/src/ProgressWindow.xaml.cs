@@ -137,6 +137,8 @@ namespace ArmoryViewer
             // not attached here.
             this.Closing += this.FormClosing;
             this.ProgressState = TaskDialogProgressBarState.Normal;
+            // The closing handlers ask before cancelling only while this reads Cancel.
+            this.StandardButtons = TaskDialogStandardButtons.Cancel;
             this.Caption = App.ResourceManager.GetString("Loading", System.Globalization.CultureInfo.CurrentCulture);
             this.Text = "Doing something...";
             this.MaxValue = 100;

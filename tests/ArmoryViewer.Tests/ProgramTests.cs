@@ -24,6 +24,7 @@ namespace ArmoryViewer.Tests
             settings.Load();
             settings.ConnectOnStartup = false;
             typeof(Program).GetField("settings", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, settings);
+            Search.profiles = new Profile[0];
         }
 
         public void Dispose()
@@ -83,6 +84,66 @@ namespace ArmoryViewer.Tests
             Search.emptyForm<Profile>(ref forms, 0);
             Assert.Null(forms[0]);
             Assert.Same(kept, forms[1]);
+        }
+
+        [Fact]
+        public void SearchListsTheResultsInTheirColumns()
+        {
+            using (var server = new TestServer(url => TestServer.Page("search-guilds.xml")))
+            {
+                Search search = OpenSearch(server);
+                search.cboSearchType.SelectedIndex = 2;
+                search.txtQuery.Text = "van";
+                search.btnSearch.PerformClick();
+                WaitFor(() => !search.bgwSearch.IsBusy && search.lvwResults.Items.Count > 0);
+                Assert.Equal("Realm", search.lvwResults.Columns[1].Text);
+                Assert.Equal("Vanguard", search.lvwResults.Items[0].Text);
+                Assert.Equal("/search.xml?searchQuery=van&searchType=guilds&rhtml=n", server.Requests[0].PathAndQuery);
+            }
+        }
+
+        [Fact]
+        public void LoadingACharacterOpensItsProfile()
+        {
+            using (var server = new TestServer(TestServer.Armory))
+            {
+                OpenSearch(server);
+                Search.loadItem("Stormrage", "Alia", Search.SearchType.characters);
+                WaitFor(() => Search.profiles.Length == 1);
+                Profile profile = Search.profiles[0];
+                Assert.Equal(0, profile.myNum);
+                Assert.True(profile.Visible);
+                Assert.Equal("Sergeant Alia", profile.lblCharName.Text);
+                Assert.Equal("Level 80 Female Human Warrior", profile.lblInfo.Text);
+                Assert.Equal("Vanguard", profile.lblGuild.Text);
+                Assert.Contains(server.Requests, url => url.Host == "www.wowhead.com");
+            }
+        }
+
+        [Fact]
+        public void AnUnknownCharacterIsShownAsAMessage()
+        {
+            using (var server = new TestServer(url => null))
+            {
+                Search search = OpenSearch(server);
+                Search.loadItem("Stormrage", "Nobody", Search.SearchType.characters);
+                WaitFor(() => search.lblStatus.Text.StartsWith("*ERROR*"));
+                Assert.Empty(Search.profiles);
+            }
+        }
+
+        [Fact]
+        public void LoadingAGuildListsItsMembersToOpenAsCharacters()
+        {
+            using (var server = new TestServer(TestServer.Armory))
+            {
+                Search search = OpenSearch(server);
+                Search.loadItem(new ListViewItem(new[] { "Vanguard", "Stormrage" }), Search.SearchType.guilds);
+                WaitFor(() => search.lvwResults.Items.Count == 2);
+                Assert.Equal(new[] { "Alia", "Alistair" }, new[] { search.lvwResults.Items[0].Text, search.lvwResults.Items[1].Text });
+                Assert.Equal("Stormrage", search.lvwResults.Items[1].SubItems[6].Text);
+                Assert.EndsWith("/guild-info.xml?n=Vanguard&r=Stormrage", server.Requests[0].PathAndQuery);
+            }
         }
 
         [Fact]

@@ -18,5 +18,36 @@ namespace ArmoryViewer.Tests
                 Assert.Equal("/search.xml?searchQuery=ali&searchType=characters&rhtml=n", server.Requests[0].PathAndQuery);
             }
         }
+
+        [Theory]
+        [InlineData("arenateams", "Shield Wall|Stormrage|Ruin|2v2|Alliance")]
+        [InlineData("guilds", "Vanguard|Stormrage|Ruin|Alliance")]
+        public void TeamAndGuildRowsFollowTheColumnOrder(string type, string row)
+        {
+            using (var server = new TestServer(url => TestServer.Page("search-" + type + ".xml")))
+            {
+                ArrayList rows = Main.getSearchResults(server.Url, "s", type);
+                Assert.Equal(row.Split('|'), (string[])Assert.Single(rows));
+            }
+        }
+
+        [Fact]
+        public void AnEmptySearchGivesOneNoResultsRow()
+        {
+            using (var server = new TestServer(url => "<page><armorySearch><searchResults/></armorySearch></page>"))
+            {
+                Assert.Equal(new[] { "No results..." }, (string[])Assert.Single(Main.getSearchResults(server.Url, "zz", "guilds")));
+            }
+        }
+
+        [Fact]
+        public void AFailedRequestGivesOneErrorRow()
+        {
+            using (var server = new TestServer(url => null))
+            {
+                string[] row = (string[])Assert.Single(Main.getSearchResults(server.Url, "ali", "characters"));
+                Assert.StartsWith("*ERROR*", Assert.Single(row));
+            }
+        }
     }
 }
