@@ -76,7 +76,7 @@ namespace ArmoryViewer
         {
             ArrayList rows = (ArrayList)e.Result;
             showRows(searching, rows);
-            lblStatus.Text = rows.Count + " result(s)";
+            lblStatus.Text = lvwResults.Items.Count > 0 && lvwResults.Items[0].SubItems.Count > 1 ? rows.Count + " result(s)" : "";
         }
 
         /// <summary>

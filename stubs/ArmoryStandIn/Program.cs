@@ -6,7 +6,7 @@
 // URL in the request line), so the program runs unchanged with http_proxy pointing at it. It reaches
 // no outside host: any other host gets 502.
 //
-// mono ArmoryStandIn.exe [--port N] [--offer-version V] [--mirror URL] [--data FILE]
+// mono ArmoryStandIn.exe [--port N] [--offer-version V]
 // --port 0 (the default) takes a free port; the first line printed names the port listened on.
 using System;
 using System.Collections.Generic;
@@ -33,30 +33,24 @@ namespace ArmoryStandIn
         // A blank 1x1 GIF: the placeholder for every picture.
         static readonly byte[] Blank = { 71, 73, 70, 56, 57, 97, 1, 0, 1, 0, 128, 0, 0, 0, 0, 0, 255, 255, 255, 33, 249, 4, 1, 0, 0, 0, 0, 44, 0, 0, 0, 0, 1, 0, 1, 0, 0, 2, 2, 68, 1, 0, 59 };
         static Armory armory;
-        static string offerVersion, mirrorHost = "updates.example", mirrorPath = "/armoryviewer/";
+        static string offerVersion;
+        const string mirrorHost = "updates.example", mirrorPath = "/armoryviewer/";
 
         static int Main(string[] args)
         {
             int port = 0;
-            string data = Path.Combine(Dir, "armory-data.txt");
             for (int i = 0; i + 1 < args.Length; i += 2)
             {
                 switch (args[i])
                 {
                     case "--port": port = int.Parse(args[i + 1]); break;
                     case "--offer-version": offerVersion = args[i + 1]; break;
-                    case "--data": data = args[i + 1]; break;
-                    case "--mirror":
-                        Uri mirror = new Uri(args[i + 1].TrimEnd('/') + "/");
-                        mirrorHost = mirror.Host;
-                        mirrorPath = mirror.AbsolutePath;
-                        break;
                     default:
-                        Console.Error.WriteLine("usage: ArmoryStandIn.exe [--port N] [--offer-version V] [--mirror URL] [--data FILE]");
+                        Console.Error.WriteLine("usage: ArmoryStandIn.exe [--port N] [--offer-version V]");
                         return 2;
                 }
             }
-            armory = new Armory(data);
+            armory = new Armory(Path.Combine(Dir, "armory-data.txt"));
             TcpListener listener = new TcpListener(IPAddress.Loopback, port);
             listener.Start();
             Console.WriteLine("listening on http://127.0.0.1:" + ((IPEndPoint)listener.LocalEndpoint).Port + "/");
