@@ -2,15 +2,15 @@
 # Starts 001's program (Armory Viewer) under Mono with the stand-in server (stubs/ArmoryStandIn)
 # answering, through http_proxy, for the armory, the item site and the update mirror, which cannot be
 # reached from here. Run from the repository root, on the display in $DISPLAY (here: under xvfb-run):
-#   bash start.sh [--offer-version 9.0.0.0]
+#   bash start.sh [--offer-version 9.0.0.0] [ARGUMENT...]
 # --offer-version makes the stand-in mirror offer that version, so the program's update runs.
+# Any other argument goes on to the program (an av:// link opens that character).
 set -euo pipefail
 cd "$(dirname "$0")"
-offer=()
-if [ $# -gt 0 ]; then
-  if [ "$1" = --offer-version ] && [ $# -eq 2 ]; then offer=(--offer-version "$2"); else
-    echo "usage: bash start.sh [--offer-version VERSION]" >&2; exit 2; fi
-fi
+offer=() args=()
+while [ $# -gt 0 ]; do
+  if [ "$1" = --offer-version ] && [ $# -ge 2 ]; then offer=(--offer-version "$2"); shift 2; else args+=("$1"); shift; fi
+done
 [ -n "${DISPLAY:-}" ] || { echo "no \$DISPLAY: run it on a display, e.g. xvfb-run -a bash start.sh" >&2; exit 1; }
 app=001_ArmoryViewer/bin/Debug/net48
 standin=stubs/ArmoryStandIn/bin/Debug/net48
@@ -33,4 +33,4 @@ done
 echo "stand-in on 127.0.0.1:$port (requests logged in $log)"
 
 cd "$app"
-http_proxy="http://127.0.0.1:$port" no_proxy="" MONO_IOMAP=all mono "Armory Viewer.exe"
+http_proxy="http://127.0.0.1:$port" no_proxy="" MONO_IOMAP=all mono "Armory Viewer.exe" "${args[@]}"

@@ -133,6 +133,7 @@ namespace ArmoryViewer
             // 
             // notifyIcon
             // 
+            this.notifyIcon.Icon = this.Icon;
             this.notifyIcon.Text = "Armory Viewer";
             this.notifyIcon.DoubleClick += new System.EventHandler(this.notifyIcon_DoubleClick);
             // 

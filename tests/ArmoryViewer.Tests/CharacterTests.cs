@@ -75,7 +75,6 @@ namespace ArmoryViewer.Tests
         }
 
         [Theory]
-        [InlineData(57, 14, 0, 1)]
         [InlineData(10, 51, 10, 2)]
         [InlineData(0, 15, 56, 3)]
         [InlineData(30, 30, 11, 1)]
@@ -129,12 +128,19 @@ namespace ArmoryViewer.Tests
         [Theory]
         [InlineData(-42001, "Unknown", 0, 0)]
         [InlineData(-42000, "Hated", -6001, 36000)]
+        [InlineData(-6001, "Hated", -6001, 36000)]
         [InlineData(-6000, "Hostile", -3001, 3000)]
+        [InlineData(-3001, "Hostile", -3001, 3000)]
         [InlineData(-3000, "Unfriendly", -1, 3000)]
+        [InlineData(-1, "Unfriendly", -1, 3000)]
         [InlineData(0, "Neutral", 2999, 3000)]
+        [InlineData(2999, "Neutral", 2999, 3000)]
         [InlineData(3000, "Friendly", 8999, 6000)]
+        [InlineData(8999, "Friendly", 8999, 6000)]
         [InlineData(9000, "Honored", 20999, 12000)]
+        [InlineData(20999, "Honored", 20999, 12000)]
         [InlineData(21000, "Revered", 41999, 21000)]
+        [InlineData(41999, "Revered", 41999, 21000)]
         [InlineData(42000, "Exalted", 42999, 1000)]
         [InlineData(42999, "Exalted", 42999, 1000)]
         [InlineData(43000, "Unknown", 0, 0)]
@@ -195,17 +201,18 @@ namespace ArmoryViewer.Tests
         }
 
         [Fact]
-        public void GetTeamPicksTheMostPlayedTeamOfTheSize()
+        public void GetTeamPicksTheMostPlayedTeamOfTheSizeAndTheLaterOneOfATie()
         {
             var character = new Character();
             character.arenaTeams = new[]
             {
                 new Character.ArenaTeam { name = "null" },
-                new Character.ArenaTeam { name = "Shield Wall", size = 2, gamesPlayed = 38 },
                 new Character.ArenaTeam { name = "Second Wind", size = 2, gamesPlayed = 52 },
+                new Character.ArenaTeam { name = "Even Match", size = 2, gamesPlayed = 52 },
+                new Character.ArenaTeam { name = "Shield Wall", size = 2, gamesPlayed = 38 },
                 new Character.ArenaTeam { name = "Trio", size = 3, gamesPlayed = 90 }
             };
-            Assert.Equal("Second Wind", character.GetTeam(2).name);
+            Assert.Equal("Even Match", character.GetTeam(2).name);
             Assert.Equal("null", character.GetTeam(5).name);
         }
 

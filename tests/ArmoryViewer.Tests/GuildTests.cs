@@ -10,11 +10,11 @@ namespace ArmoryViewer.Tests
         {
             using (var server = new TestServer(TestServer.Armory))
             {
-                var guild = new Guild("Vanguard", "Stormrage", server.Url);
+                var guild = new Guild("vanguard", "stormrage", server.Url);
                 guild.DownloadGuildInfo();
-                Assert.Equal("/guild-info.xml?n=Vanguard&r=Stormrage", server.Requests[0].PathAndQuery);
-                Assert.Equal("Vanguard", guild.name);
-                Assert.Equal(0, guild.factionId);
+                Assert.Equal("/guild-info.xml?n=vanguard&r=stormrage", server.Requests[0].PathAndQuery);
+                // The header's spelling replaces the one asked for.
+                Assert.Equal(new object[] { "Vanguard", "Stormrage", 1 }, new object[] { guild.name, guild.realm, guild.factionId });
                 // members[0] is the empty slot the array starts with.
                 Assert.Equal(3, guild.members.Length);
                 Assert.Equal("Alia", guild.members[1].name);

@@ -61,7 +61,7 @@ namespace ArmoryViewer.Tests
         public void ItemsAreSortedIntoNineteenSlots()
         {
             Func<int, int, string> item = (id, slot) => string.Format("<item durability=\"0\" gem0Id=\"0\" gem1Id=\"0\" gem2Id=\"0\" icon=\"i{0}\" id=\"{0}\" maxDurability=\"0\" permanentenchant=\"0\" randomPropertiesId=\"0\" slot=\"{1}\"/>", id, slot);
-            string page = "<page><characterInfo><characterTab><items>" + item(7, 5) + item(8, 19) + item(9, 2) + item(10, 2) + "</items></characterTab></characterInfo></page>";
+            string page = "<page><characterInfo><characterTab><items>" + item(7, 5) + item(8, 19) + item(9, 2) + item(10, 2) + item(11, 18) + "</items></characterTab></characterInfo></page>";
             answer = url => url.Host == "127.0.0.1" ? page : null;
             var alia = new Character("Alia", "Stormrage", server.Url);
             alia.DownloadItems(false, "www");
@@ -69,6 +69,7 @@ namespace ArmoryViewer.Tests
             Assert.Equal(19, items.Length);
             Assert.Equal(new[] { -1, 0, 10, 0, 0, 7 }, items.Take(6).Select(i => i.id));
             Assert.Equal("null", items[0].name);
+            Assert.Equal(11, items[18].id);
             Assert.DoesNotContain(items, i => i.id == 8);
         }
     }

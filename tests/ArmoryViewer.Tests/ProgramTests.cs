@@ -1,7 +1,10 @@
 using System;
+using System.Diagnostics;
 using System.IO;
+using System.Linq;
 using System.Net;
 using System.Reflection;
+using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using ArmoryViewer.Classes;
 using ArmoryViewer.Forms;
@@ -17,13 +20,20 @@ namespace ArmoryViewer.Tests
     {
         readonly string iniFile = Path.GetTempFileName();
         readonly IWebProxy proxy = WebRequest.DefaultWebProxy;
+        // The update mirror: Updater reads its address once, so every test gives it this one.
+        static string mirrorVersion;
+        static readonly TestServer mirror = new TestServer(url => url.AbsolutePath == "/version.txt" ? mirrorVersion : url.AbsolutePath);
 
         public ProgramTests()
         {
             Settings settings = new Settings(iniFile);
             settings.Load();
             settings.ConnectOnStartup = false;
+            settings.UpdateMirror = new Uri(mirror.Url + "/");
             typeof(Program).GetField("settings", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, settings);
+            typeof(Program).GetField("appVersion", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, typeof(Program).Assembly.GetName().Version.ToString());
+            RuntimeHelpers.RunClassConstructor(typeof(Updater).TypeHandle);
+            mirrorVersion = null;
             Search.profiles = new Profile[0];
         }
 
@@ -64,6 +74,7 @@ namespace ArmoryViewer.Tests
             settings.ArmoryUrl = "http://eu.example";
             settings.SearchType = 2;
             settings.DownloadSockets = false;
+            settings.DownloadAchievements = false;
             settings.WowheadLocalization = "de";
             settings.Save();
 
@@ -72,18 +83,19 @@ namespace ArmoryViewer.Tests
             Assert.Equal("http://eu.example", loaded.ArmoryUrl);
             Assert.Equal(2, loaded.SearchType);
             Assert.False(loaded.DownloadSockets);
-            Assert.True(loaded.DownloadAchievements);
+            Assert.False(loaded.DownloadAchievements);
             Assert.Equal("de", loaded.WowheadLocalization);
         }
 
         [Fact]
-        public void EmptyFormEmptiesOnlyItsSlot()
+        public void ClosingAProfileEmptiesOnlyItsSlot()
         {
-            Profile[] forms = { new Profile(), new Profile() };
-            Profile kept = forms[1];
-            Search.emptyForm<Profile>(ref forms, 0);
-            Assert.Null(forms[0]);
-            Assert.Same(kept, forms[1]);
+            Search.profiles = new[] { new Profile { myNum = 0 }, new Profile { myNum = 1 } };
+            Profile kept = Search.profiles[1];
+            Search.profiles[0].Show();
+            Search.profiles[0].Close();
+            Assert.Null(Search.profiles[0]);
+            Assert.Same(kept, Search.profiles[1]);
         }
 
         [Fact]
@@ -121,9 +133,30 @@ namespace ArmoryViewer.Tests
         }
 
         [Fact]
-        public void AnUnknownCharacterIsShownAsAMessage()
+        public void ViewTalentsOpensTheCalculatorOnTheSelectedSpec()
         {
-            using (var server = new TestServer(url => null))
+            using (var server = new TestServer(TestServer.Armory))
+            {
+                OpenSearch(server);
+                Search.loadItem("Stormrage", "Alia", Search.SearchType.characters);
+                WaitFor(() => Search.profiles.Length == 1);
+                Profile profile = Search.profiles[0];
+                typeof(LinkLabel).GetMethod("OnLinkClicked", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(profile.lnkTalents, new object[] { new LinkLabelLinkClickedEventArgs(profile.lnkTalents.Links[0]) });
+                Talents talents = Application.OpenForms.OfType<Talents>().Single();
+                Assert.Equal("Alia (Stormrage) - Talents", talents.Text);
+                // Mono's browser keeps no address, so only the window can be checked here.
+                Assert.True(talents.Visible);
+                talents.Close();
+            }
+        }
+
+        [Theory]
+        [InlineData(null)]
+        [InlineData("<page><characterInfo>")]
+        public void AnUnknownCharacterOrAMalformedSheetIsShownAsAMessage(string sheet)
+        {
+            using (var server = new TestServer(url => sheet))
             {
                 Search search = OpenSearch(server);
                 Search.loadItem("Stormrage", "Nobody", Search.SearchType.characters);
@@ -150,12 +183,85 @@ namespace ArmoryViewer.Tests
         public void ConnectShowsAnUnreachableArmory()
         {
             Program.Settings.ArmoryUrl = "http://127.0.0.1:1";
-            Program.Settings.UpdateMirror = new Uri("http://127.0.0.1:1/");
             Search search = new Search();
             Program.searchForm = search;
             search.bgwConnect.RunWorkerAsync();
             WaitFor(() => !search.bgwConnect.IsBusy && search.lblStatus.Text != "");
             Assert.StartsWith("Could not connect to http://127.0.0.1:1", search.lblStatus.Text);
+        }
+
+        [Fact]
+        public void PreferencesSaveTheSettingsAndReconnectToANewArmory()
+        {
+            using (var server = new TestServer(url => "<page/>"))
+            {
+                Program.searchForm = new Search();
+                var preferences = new Preferences();
+                preferences.Show();
+                preferences.Controls.Find("txtArmoryUrl", true)[0].Text = server.Url + "/";
+                preferences.AcceptButton.PerformClick();
+                Assert.Equal(server.Url, Program.Settings.ArmoryUrl);
+                Assert.Contains("armoryUrl=" + server.Url + Environment.NewLine, File.ReadAllText(iniFile));
+                WaitFor(() => Program.searchForm.lblStatus.Text == "Connected to " + server.Url);
+            }
+        }
+
+        [Fact]
+        public void AnAvLinkOpensThatCharacter()
+        {
+            string dir = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Path.GetRandomFileName())).FullName;
+            using (var server = new TestServer(TestServer.Armory))
+            {
+                var start = new ProcessStartInfo(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Armory Viewer.exe"), "\"av://wowarmory.com/character-sheet.xml?r=Stormrage&n=Alia\"") { UseShellExecute = false, WorkingDirectory = dir };
+                start.EnvironmentVariables["http_proxy"] = server.Url;
+                start.EnvironmentVariables["no_proxy"] = "";
+                using (Process program = Process.Start(start))
+                {
+                    try
+                    {
+                        WaitFor(() => { lock (server.Requests) return server.Requests.Any(url => url.AbsoluteUri == "http://www.wowarmory.com/character-sheet.xml?n=Alia&r=Stormrage"); });
+                    }
+                    finally
+                    {
+                        program.Kill();
+                    }
+                }
+            }
+            Directory.Delete(dir, true);
+        }
+
+        [Fact]
+        public void AnOfferedVersionIsDownloadedThroughTheUpdater()
+        {
+            Search search = new Search();
+            Program.searchForm = search;
+            mirrorVersion = Program.Version;
+            Assert.False(Updater.UpdateAvailable);
+            mirrorVersion = "9.0.0.0";
+            Assert.True(Updater.UpdateAvailable);
+            search.bgwUpdate.RunWorkerAsync();
+            WaitFor(() => !search.bgwUpdate.IsBusy);
+            // The mirror answers each download with its own path.
+            foreach (string[] file in new[] { new[] { "aviewer.rar", "/archive" }, new[] { "updater.exe", "/updater" }, new[] { "7z.exe", "/7z" } })
+            {
+                Assert.Equal(file[1], File.ReadAllText(Program.CurrentDirectory + file[0]));
+                File.Delete(Program.CurrentDirectory + file[0]);
+            }
+        }
+
+        [Fact]
+        public void MinimizingHidesTheWindowBehindANotifyIcon()
+        {
+            Program.Settings.HideWhenMinimized = true;
+            Program.searchForm = new Search();
+            // Xvfb has no window manager to minimize a shown window, so the window is shown
+            // minimized: Mono raises its resize as minimized.
+            Program.searchForm.WindowState = FormWindowState.Minimized;
+            Program.searchForm.Show();
+            Assert.False(Program.searchForm.Visible);
+            Assert.True(Program.searchForm.notifyIcon.Visible);
+            Assert.NotNull(Program.searchForm.notifyIcon.Icon);
+            Program.searchForm.notifyIcon.Visible = false;
         }
     }
 }

@@ -41,12 +41,15 @@ namespace ArmoryViewer.Tests
         }
 
         [Fact]
-        public void AFailedRequestGivesOneErrorRow()
+        public void AFailedRequestOrAMalformedPageGivesOneErrorRow()
         {
-            using (var server = new TestServer(url => null))
+            using (var failing = new TestServer(url => null))
+            using (var malformed = new TestServer(url => "<page><armorySearch>"))
             {
-                string[] row = (string[])Assert.Single(Main.getSearchResults(server.Url, "ali", "characters"));
+                string[] row = (string[])Assert.Single(Main.getSearchResults(failing.Url, "ali", "characters"));
                 Assert.StartsWith("*ERROR*", Assert.Single(row));
+                row = (string[])Assert.Single(Main.getSearchResults(malformed.Url, "ali", "characters"));
+                Assert.StartsWith("Unexpected end of file", Assert.Single(row));
             }
         }
     }

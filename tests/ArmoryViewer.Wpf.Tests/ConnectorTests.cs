@@ -33,18 +33,6 @@ namespace ArmoryViewer.Tests
         }
 
         [Fact]
-        public void GetCharacterReadsTheHeaderOfTheSheet()
-        {
-            using (var server = new TestServer(url => TestServer.Page("character-sheet.xml")))
-            {
-                CharacterInfo alia = Connector.GetCharacter(new Uri(server.Url + "/"), "Alia", "Stormrage");
-                Assert.Equal("/character-sheet.xml?n=Alia&r=Stormrage", server.Requests[0].PathAndQuery);
-                Assert.Equal("Level 80 Female Human Warrior", string.Format("Level {0} {1} {2} {3}", alia.Level, alia.Gender, alia.Race, alia.Class));
-                Assert.Equal(new object[] { "Alia", "Vanguard", "Stormrage", "Ruin", 2375 }, new object[] { alia.Name, alia.GuildName, alia.Realm, alia.BattleGroup, alia.Points });
-            }
-        }
-
-        [Fact]
         public void ArenaTeamsAreFoundByBracket()
         {
             var teams = new ArenaTeamCollection

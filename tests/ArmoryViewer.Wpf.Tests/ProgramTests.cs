@@ -49,7 +49,8 @@ namespace ArmoryViewer.Tests
                 CharacterLoader.LoaderCompleted -= completed;
                 CharacterLoader.LoaderProgressChanged -= progress;
             }
-            Assert.Equal("Alia", loaded.Name);
+            Assert.Equal("Level 80 Female Human Warrior", string.Format("Level {0} {1} {2} {3}", loaded.Level, loaded.Gender, loaded.Race, loaded.Class));
+            Assert.Equal(new object[] { "Alia", "Vanguard", "Stormrage", "Ruin", 2375 }, new object[] { loaded.Name, loaded.GuildName, loaded.Realm, loaded.BattleGroup, loaded.Points });
             Assert.IsType<WebException>(failure.Error);
         }
 
