@@ -231,7 +231,7 @@ namespace ArmoryViewer
 
         private static void RunAsAdmin(string args)
         {
-            File.Create("multi");
+            File.Create("multi").Close();
             var info = new Process();
             info.StartInfo.FileName = Assembly.GetExecutingAssembly().Location;
             info.StartInfo.UseShellExecute = true;

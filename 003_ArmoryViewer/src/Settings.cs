@@ -95,7 +95,8 @@ namespace ArmoryViewer
 
         /// <summary>
         /// None: direct requests; AutoDetect: the system's proxy; Manual: Address:Port, with the
-        /// user name and password when a user name is given.
+        /// user name and password when a user name is given. A manual address that does not parse
+        /// is not applied: requests go direct.
         /// </summary>
         static void ApplyProxy()
         {
@@ -105,10 +106,17 @@ namespace ArmoryViewer
                 WebRequest.DefaultWebProxy = WebRequest.GetSystemWebProxy();
             else
             {
-                var proxy = new WebProxy(Proxy.Address + ":" + Proxy.Port);
-                if (Proxy.Username != "")
-                    proxy.Credentials = new NetworkCredential(Proxy.Username, Proxy.Password);
-                WebRequest.DefaultWebProxy = proxy;
+                try
+                {
+                    var proxy = new WebProxy(Proxy.Address + ":" + Proxy.Port);
+                    if (Proxy.Username != "")
+                        proxy.Credentials = new NetworkCredential(Proxy.Username, Proxy.Password);
+                    WebRequest.DefaultWebProxy = proxy;
+                }
+                catch (UriFormatException)
+                {
+                    WebRequest.DefaultWebProxy = null;
+                }
             }
         }
 

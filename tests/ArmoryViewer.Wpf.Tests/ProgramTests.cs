@@ -5,6 +5,7 @@ using System.ComponentModel;
 using System.IO;
 using System.Linq;
 using System.Net;
+using System.Resources;
 using System.Threading;
 using ArmoryData.Character;
 using ArmoryViewer.Classes;
@@ -87,12 +88,27 @@ namespace ArmoryViewer.Tests
                 Assert.Equal(new object[] { new Uri("http://127.0.0.1:8080/armory"), false, "es", Settings.ProxyType.Manual, "3128" },
                     new object[] { Settings.ArmoryUrl, Settings.HideWhenMinimized, Settings.Language, Settings.Proxy.ProxyType, Settings.Proxy.Port });
                 Assert.Equal(new Uri("http://127.0.0.1:3128/"), ((WebProxy)WebRequest.DefaultWebProxy).Address);
+                // A manual proxy without an address is kept as typed and not applied.
+                Settings.Proxy.Address = "";
+                Settings.Save();
+                Settings.Load();
+                Assert.Equal(new object[] { Settings.ProxyType.Manual, "", "3128" }, new object[] { Settings.Proxy.ProxyType, Settings.Proxy.Address, Settings.Proxy.Port });
+                Assert.Null(WebRequest.DefaultWebProxy);
             }
             finally
             {
                 File.Delete(AppDomain.CurrentDomain.BaseDirectory + "settings.ini");
                 WebRequest.DefaultWebProxy = systemProxy;
             }
+        }
+
+        [Fact]
+        public void TheSpanishCultureGetsTheSpanishTextAndTheNeutralTextWhereItHasNone()
+        {
+            // App.ResourceManager's resources; App itself needs WPF, which Mono lacks.
+            var resources = new ResourceManager("ArmoryViewer.Resources.Localization.Localization", typeof(Settings).Assembly);
+            Assert.Equal("_Archivo", resources.GetString("File", Localizations.Spanish));
+            Assert.Equal("Level", resources.GetString("Level", Localizations.Spanish));
         }
     }
 }
