@@ -60,7 +60,10 @@ namespace ArmoryViewer
                     searchForm.Show();
                     Search.loadItem(realm, name, Search.SearchType.characters);
                 }
-                catch { }
+                catch (Exception er)
+                {
+                    MessageBox.Show(er.Message, "Could not open the link", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                }
             }
             try
             {

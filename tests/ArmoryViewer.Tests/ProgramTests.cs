@@ -21,8 +21,8 @@ namespace ArmoryViewer.Tests
         readonly string iniFile = Path.GetTempFileName();
         readonly IWebProxy proxy = WebRequest.DefaultWebProxy;
         // The update mirror: Updater reads its address once, so every test gives it this one.
-        static string mirrorVersion;
-        static readonly TestServer mirror = new TestServer(url => url.AbsolutePath == "/version.txt" ? mirrorVersion : url.AbsolutePath);
+        static string mirrorVersion, mirrorMissing;
+        static readonly TestServer mirror = new TestServer(url => url.AbsolutePath == "/version.txt" ? mirrorVersion : url.AbsolutePath == mirrorMissing ? null : url.AbsolutePath);
 
         public ProgramTests()
         {
@@ -33,7 +33,7 @@ namespace ArmoryViewer.Tests
             typeof(Program).GetField("settings", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, settings);
             typeof(Program).GetField("appVersion", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, typeof(Program).Assembly.GetName().Version.ToString());
             RuntimeHelpers.RunClassConstructor(typeof(Updater).TypeHandle);
-            mirrorVersion = null;
+            mirrorVersion = mirrorMissing = null;
             Search.profiles = new Profile[0];
         }
 
@@ -239,6 +239,14 @@ namespace ArmoryViewer.Tests
             Assert.False(Updater.UpdateAvailable);
             mirrorVersion = "9.0.0.0";
             Assert.True(Updater.UpdateAvailable);
+            // A download that fails ends the update: nothing further is downloaded or started.
+            mirrorMissing = "/archive";
+            search.bgwUpdate.RunWorkerAsync();
+            WaitFor(() => !search.bgwUpdate.IsBusy);
+            Assert.Equal("The update failed", search.lblStatus.Text);
+            Assert.False(File.Exists(Program.CurrentDirectory + "updater.exe"));
+            // A later run downloads everything again.
+            mirrorMissing = null;
             search.bgwUpdate.RunWorkerAsync();
             WaitFor(() => !search.bgwUpdate.IsBusy);
             // The mirror answers each download with its own path.

@@ -44,6 +44,10 @@ namespace ArmoryViewer.Classes
         {
             try
             {
+                // Each run starts over with its own client, so a run after a failed one downloads again.
+                client = new WebClient();
+                downNum = 1;
+                done = false;
                 client.DownloadProgressChanged += new DownloadProgressChangedEventHandler(client_DownloadProgressChanged);
                 client.DownloadFileCompleted += new AsyncCompletedEventHandler(client_DownloadFileCompleted);
                 if (File.Exists(Program.CurrentDirectory + "installed"))
@@ -70,6 +74,13 @@ namespace ArmoryViewer.Classes
 
         static void client_DownloadFileCompleted(object sender, AsyncCompletedEventArgs e)
         {
+            // A failed or cancelled download ends the update, so the updater is not started.
+            if (e.Error != null || e.Cancelled)
+            {
+                Program.searchForm.bgwUpdate.ReportProgress(0, "error");
+                done = true;
+                return;
+            }
             downNum++;
             if (downNum == 2)
             {

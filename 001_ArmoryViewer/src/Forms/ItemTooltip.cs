@@ -22,13 +22,15 @@ namespace ArmoryViewer.Forms
                 System.IO.File.Delete(tooltipPath);
             try
             {
-                System.IO.FileStream tooltipFile = new System.IO.FileStream(tooltipPath, System.IO.FileMode.Create, System.IO.FileAccess.Write);
-                System.IO.StreamWriter streamWirter = new System.IO.StreamWriter(tooltipFile);
-                streamWirter.WriteLine("<html><head><meta http-equiv=\"Content-Type\" content=\"text/html; charset=UTF-8\"/><link rel=\"stylesheet\" type=\"text/css\" href=\"http://static.wowhead.com/css/global.css?109\" /></head><body>");
-                streamWirter.Write(character.characterTab.items[x].htmlTooltip);
-                streamWirter.WriteLine("<br /><img src=\"http://www.wowhead.com/images/badge_88x31.gif\" width=\"88\" height=\"31\" border=\"0\" alt=\"\" /></body></html>");
-                streamWirter.Close();
-                tooltipFile.Close();
+                using (System.IO.FileStream tooltipFile = new System.IO.FileStream(tooltipPath, System.IO.FileMode.Create, System.IO.FileAccess.Write))
+                using (System.IO.StreamWriter streamWirter = new System.IO.StreamWriter(tooltipFile))
+                {
+                    streamWirter.WriteLine("<html><head><meta http-equiv=\"Content-Type\" content=\"text/html; charset=UTF-8\"/><link rel=\"stylesheet\" type=\"text/css\" href=\"http://static.wowhead.com/css/global.css?109\" /></head><body>");
+                    streamWirter.Write(character.characterTab.items[x].htmlTooltip);
+                    streamWirter.WriteLine("<br /><img src=\"http://www.wowhead.com/images/badge_88x31.gif\" width=\"88\" height=\"31\" border=\"0\" alt=\"\" /></body></html>");
+                    streamWirter.Close();
+                    tooltipFile.Close();
+                }
                 this.webTooltip.Navigate(tooltipPath.Replace("\\", "/"));
             }
             catch {}

@@ -282,10 +282,10 @@ namespace ArmoryViewer.Forms
             // Home
             #region
             setFactionRow(getFactionCategory("Home"), ref lblHomeFac1, ref barHomeFac1, ref lblRankHome1, ref barHomeFac1Bg);
-            setFactionRow(getFactionCategory("Home"), ref lblHomeFac2, ref barHomeFac2, ref lblRankHome2, ref barHomeFac1Bg);
-            setFactionRow(getFactionCategory("Home"), ref lblHomeFac3, ref barHomeFac3, ref lblRankHome3, ref barHomeFac1Bg);
-            setFactionRow(getFactionCategory("Home"), ref lblHomeFac4, ref barHomeFac4, ref lblRankHome4, ref barHomeFac1Bg);
-            setFactionRow(getFactionCategory("Home"), ref lblHomeFac5, ref barHomeFac5, ref lblRankHome5, ref barHomeFac1Bg);
+            setFactionRow(getFactionCategory("Home"), ref lblHomeFac2, ref barHomeFac2, ref lblRankHome2, ref barHomeFac2Bg);
+            setFactionRow(getFactionCategory("Home"), ref lblHomeFac3, ref barHomeFac3, ref lblRankHome3, ref barHomeFac3Bg);
+            setFactionRow(getFactionCategory("Home"), ref lblHomeFac4, ref barHomeFac4, ref lblRankHome4, ref barHomeFac4Bg);
+            setFactionRow(getFactionCategory("Home"), ref lblHomeFac5, ref barHomeFac5, ref lblRankHome5, ref barHomeFac5Bg);
             #endregion
             // Forces
             #region

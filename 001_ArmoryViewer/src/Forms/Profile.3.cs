@@ -254,8 +254,10 @@ namespace ArmoryViewer.Forms {
         }
 
         private void Profile_frmClosing(object sender, FormClosingEventArgs e) {
-            // Takes this profile out of Search.profiles under its myNum when the window closes.
+            // Takes this profile out of Search.profiles under its myNum when the window closes,
+            // and the reputation tab's scroller out of the application.
             Search.emptyForm<Profile>(ref Search.profiles, myNum);
+            System.Windows.Forms.Application.RemoveMessageFilter(filter);
         }
 
         private void lnkTalents_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e) {
