@@ -69,7 +69,8 @@ namespace ArmoryViewer.Tests
                         lock (Requests) Requests.Add(url);
                         string body = answer(url);
                         byte[] content = Encoding.UTF8.GetBytes(body ?? "");
-                        byte[] head = Encoding.ASCII.GetBytes(string.Format("HTTP/1.1 {0}\r\nContent-Type: text/xml; charset=utf-8\r\nContent-Length: {1}\r\nConnection: close\r\n\r\n", body == null ? "404 Not Found" : "200 OK", content.Length));
+                        // Mono reads a proxied reply's Proxy-Connection, not its Connection.
+                        byte[] head = Encoding.ASCII.GetBytes(string.Format("HTTP/1.1 {0}\r\nContent-Type: text/xml; charset=utf-8\r\nContent-Length: {1}\r\nConnection: close\r\nProxy-Connection: close\r\n\r\n", body == null ? "404 Not Found" : "200 OK", content.Length));
                         stream.Write(head, 0, head.Length);
                         stream.Write(content, 0, content.Length);
                     }

@@ -198,8 +198,7 @@ namespace ArmoryViewer
                 return;
             }
             List<string[]> rows = new List<string[]>();
-            // Slot 0 of members is empty.
-            for (int i = 1; i < guild.members.Length; i++)
+            for (int i = 0; i < guild.members.Length; i++)
             {
                 Guild.Member member = guild.members[i];
                 rows.Add(new string[] { member.name, member.level.ToString(), member.race, member.class_, "", guild.name, guild.realm, "" });

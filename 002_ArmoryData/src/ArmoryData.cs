@@ -18,21 +18,26 @@ namespace ArmoryData
             {
                 HttpWebRequest httpWebRequest = (HttpWebRequest)WebRequest.Create(uri);
                 httpWebRequest.UserAgent = "Firefox/2.";
-                HttpWebResponse httpWebResponse = (HttpWebResponse)httpWebRequest.GetResponse();
-                StreamReader streamReader = new StreamReader(httpWebResponse.GetResponseStream());
-                String pageHtml = "";
-                while (!streamReader.EndOfStream)
+                using (HttpWebResponse httpWebResponse = (HttpWebResponse)httpWebRequest.GetResponse())
+                using (StreamReader streamReader = new StreamReader(httpWebResponse.GetResponseStream()))
                 {
-                    // ReadLine drops line breaks, so one is added back after every line, including
-                    // the last.
-                    pageHtml = pageHtml + streamReader.ReadLine() + Environment.NewLine;
+                    String pageHtml = "";
+                    while (!streamReader.EndOfStream)
+                    {
+                        // ReadLine drops line breaks, so one is added back after every line, including
+                        // the last.
+                        pageHtml = pageHtml + streamReader.ReadLine() + Environment.NewLine;
+                    }
+                    streamReader.Close();
+                    httpWebResponse.Close();
+                    return pageHtml;
                 }
-                streamReader.Close();
-                httpWebResponse.Close();
-                return pageHtml;
             }
             catch (Exception ex)
             {
+                // An error reply (404 and the like) holds its connection until it is closed.
+                if (ex is WebException && ((WebException)ex).Response != null)
+                    ((WebException)ex).Response.Close();
                 // The "*ERROR*" prefix is how callers tell a failure from page content, since both
                 // come back as a plain string. getSearchResults checks for this prefix before
                 // parsing.
@@ -40,13 +45,20 @@ namespace ArmoryData
             }
         }
 
+        /// <summary>
+        /// Escapes a value for a query string. A '+' is kept, since callers send spaces as '+'.
+        /// </summary>
+        public static string escape(string value)
+        {
+            return Uri.EscapeDataString(value).Replace("%2B", "+");
+        }
+
         public static ArrayList getSearchResults(string armoryUrl, string searchQuery, string searchType)
         {
             ArrayList results = new ArrayList();
             try
             {
-                // The query and type are joined into the URL exactly as passed, with no encoding.
-                string xml = getHtml(armoryUrl + "/search.xml?searchQuery=" + searchQuery + "&searchType=" + searchType + "&rhtml=n");
+                string xml = getHtml(armoryUrl + "/search.xml?searchQuery=" + escape(searchQuery) + "&searchType=" + searchType + "&rhtml=n");
                 // Returns the error string as the only row, prefix included, without trying to
                 // parse it as XML.
                 if (xml.StartsWith("*ERROR*"))

@@ -22,7 +22,7 @@ namespace ArmoryData
         public void DownloadGuildInfo()
         {
 
-            string[] parms = new string[] {armoryUrl,"guild-info.xml",name,realm};
+            string[] parms = new string[] {armoryUrl,"guild-info.xml",Main.escape(name),Main.escape(realm)};
             string url = string.Format("{0}/{1}?n={2}&r={3}", parms);
 
             // Clears the name so that afterwards it holds either the name from the header or text
@@ -54,7 +54,7 @@ namespace ArmoryData
                 name = node.Attributes.GetNamedItem("name").Value;
                 realm = node.Attributes.GetNamedItem("realm").Value;
 
-                members = new ArmoryData.Guild.Member[1];
+                members = new ArmoryData.Guild.Member[0];
 
                 foreach (System.Xml.XmlNode node1 in doc.SelectNodes("/page/guildInfo/guild/members")[0])
                 {

@@ -15,13 +15,12 @@ namespace ArmoryViewer.Tests
                 Assert.Equal("/guild-info.xml?n=vanguard&r=stormrage", server.Requests[0].PathAndQuery);
                 // The header's spelling replaces the one asked for.
                 Assert.Equal(new object[] { "Vanguard", "Stormrage", 1 }, new object[] { guild.name, guild.realm, guild.factionId });
-                // members[0] is the empty slot the array starts with.
-                Assert.Equal(3, guild.members.Length);
-                Assert.Equal("Alia", guild.members[1].name);
-                Assert.Equal("Priest", guild.members[2].class_);
-                Assert.Equal("Dwarf", guild.members[2].race);
-                Assert.Equal(72, guild.members[2].level);
-                Assert.Equal(3, guild.members[2].rank);
+                Assert.Equal(2, guild.members.Length);
+                Assert.Equal("Alia", guild.members[0].name);
+                Assert.Equal("Priest", guild.members[1].class_);
+                Assert.Equal("Dwarf", guild.members[1].race);
+                Assert.Equal(72, guild.members[1].level);
+                Assert.Equal(3, guild.members[1].rank);
             }
         }
     }
