@@ -329,7 +329,9 @@ namespace ArmoryViewer
 			}
 			catch (WebException ex)
 			{
-				System.Windows.MessageBox.Show((ex).Message);
+				// Reported like any other failure: on the UI thread, and not after a cancel.
+				if (backgroundWorker.CancellationPending) return;
+				backgroundWorker.ReportProgress(1, ex);
 			}
 			catch (Exception ex)
 			{

@@ -133,9 +133,8 @@ namespace ArmoryViewer
             // InitializeComponent must run first because every property setter below writes to the
             // named controls.
             InitializeComponent();
-            // The handler is read at this moment, so a handler assigned to FormClosing later is
-            // not attached here.
-            this.Closing += this.FormClosing;
+            // FormClosing is read when the window closes, so it can be assigned after this.
+            this.Closing += delegate(object sender, System.ComponentModel.CancelEventArgs e) { if (this.FormClosing != null) this.FormClosing(sender, e); };
             this.ProgressState = TaskDialogProgressBarState.Normal;
             // The closing handlers ask before cancelling only while this reads Cancel.
             this.StandardButtons = TaskDialogStandardButtons.Cancel;
@@ -179,7 +178,7 @@ namespace ArmoryViewer
             this.dlg = new TaskDialog();
 
             this.dlg.Caption = "Armory Viewer";
-            this.dlg.Icon = TaskDialogStandardIcon.Information;
+            this.dlg.Icon = this.pgsState == TaskDialogProgressBarState.Error ? TaskDialogStandardIcon.Error : TaskDialogStandardIcon.Information;
             // The range always starts at 0. With the constructor defaults this is 0 to 100 at
             // position 0.
             this.dlg.ProgressBar = new TaskDialogProgressBar(0, this.maxVal, this.curVal);
@@ -189,7 +188,7 @@ namespace ArmoryViewer
 
             this.dlg.InstructionText = this.caption;
             this.dlg.Text = this.text;
-            this.dlg.StandardButtons = TaskDialogStandardButtons.Cancel;
+            this.dlg.StandardButtons = this.buttons;
 
             // Handlers are read when the dialog is built, so assign them before calling ShowMe.
             this.dlg.Closing += this.TaskDialogClosing;

@@ -21,13 +21,14 @@ namespace ArmoryViewer.Classes
             new FrameworkPropertyMetadata(null, FrameworkPropertyMetadataOptions.AffectsArrange, OnContentIDChanged));
 
         /// <summary>
-        /// Holds each element whose ContentID resolved to a non-null string, each added once.
+        /// Holds each element whose ContentID resolved to a non-null string, each added once. The
+        /// references are weak, so a closed window's elements can still be collected.
         /// </summary>
-        private static List<DependencyObject> _contentObjects;
+        private static List<WeakReference> _contentObjects;
 
         static LocalizationProvider()
         {
-            _contentObjects = new List<DependencyObject>();
+            _contentObjects = new List<WeakReference>();
         }
 
         /// <summary>
@@ -36,8 +37,10 @@ namespace ArmoryViewer.Classes
         /// </summary>
         public static void UpdateAllObjects()
         {
-            foreach (DependencyObject obj in _contentObjects)
+            foreach (WeakReference reference in _contentObjects)
             {
+                DependencyObject obj = reference.Target as DependencyObject;
+                if (obj == null) continue;
                 System.Resources.ResourceManager rm = App.ResourceManager;
                 string contentId = obj.GetValue(LocalizationProvider.ContentIDProperty) as string;
                 string result=null;
@@ -84,7 +87,8 @@ namespace ArmoryViewer.Classes
             if (result != null)
             {
                 setValue(obj, result);
-                if (!_contentObjects.Contains(obj)) _contentObjects.Add(obj);
+                _contentObjects.RemoveAll(reference => !reference.IsAlive);
+                if (!_contentObjects.Exists(reference => reference.Target == obj)) _contentObjects.Add(new WeakReference(obj));
             }
         }
 
