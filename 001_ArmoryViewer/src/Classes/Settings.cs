@@ -51,7 +51,7 @@ namespace ArmoryViewer.Classes
             UpdateMirror = new Uri(mirr);
             try
             {
-                handleAvProtocol = (Registry.LocalMachine.CreateSubKey("SOFTWARE\\Classes").OpenSubKey("av") != null) ? true : false;
+                handleAvProtocol = (Registry.LocalMachine.CreateSubKey("SOFTWARE\\Classes").OpenSubKey("av") != null);
                 isAdmin = true;
             }
             catch

@@ -23,12 +23,12 @@ namespace ArmoryViewer.Forms
             try
             {
                 using (System.IO.FileStream tooltipFile = new System.IO.FileStream(tooltipPath, System.IO.FileMode.Create, System.IO.FileAccess.Write))
-                using (System.IO.StreamWriter streamWirter = new System.IO.StreamWriter(tooltipFile))
+                using (System.IO.StreamWriter streamWriter = new System.IO.StreamWriter(tooltipFile))
                 {
-                    streamWirter.WriteLine("<html><head><meta http-equiv=\"Content-Type\" content=\"text/html; charset=UTF-8\"/><link rel=\"stylesheet\" type=\"text/css\" href=\"http://static.wowhead.com/css/global.css?109\" /></head><body>");
-                    streamWirter.Write(character.characterTab.items[x].htmlTooltip);
-                    streamWirter.WriteLine("<br /><img src=\"http://www.wowhead.com/images/badge_88x31.gif\" width=\"88\" height=\"31\" border=\"0\" alt=\"\" /></body></html>");
-                    streamWirter.Close();
+                    streamWriter.WriteLine("<html><head><meta http-equiv=\"Content-Type\" content=\"text/html; charset=UTF-8\"/><link rel=\"stylesheet\" type=\"text/css\" href=\"http://static.wowhead.com/css/global.css?109\" /></head><body>");
+                    streamWriter.Write(character.characterTab.items[x].htmlTooltip);
+                    streamWriter.WriteLine("<br /><img src=\"http://www.wowhead.com/images/badge_88x31.gif\" width=\"88\" height=\"31\" border=\"0\" alt=\"\" /></body></html>");
+                    streamWriter.Close();
                     tooltipFile.Close();
                 }
                 this.webTooltip.Navigate(tooltipPath.Replace("\\", "/"));

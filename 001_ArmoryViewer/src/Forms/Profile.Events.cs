@@ -369,23 +369,23 @@ namespace ArmoryViewer.Forms {
         }
 
         private void tclMain_SelectedIndexChanged(object sender, EventArgs e) {
-            TabControl _this = (TabControl)sender;
+            TabControl tabControl = (TabControl)sender;
 
             // A new filter is created each time the reputation tab is entered. Leaving the tab
             // removes the one stored last, so the filter is only active while that tab is shown.
-            if (_this.SelectedTab == tabReputation) {
+            if (tabControl.SelectedTab == tabReputation) {
                 // Attach the scroller
-                filter = new Scroller.ScrollPanelMessageFilter(_this.SelectedTab);
+                filter = new Scroller.ScrollPanelMessageFilter(tabControl.SelectedTab);
                 System.Windows.Forms.Application.AddMessageFilter(filter);
             } else {
                 System.Windows.Forms.Application.RemoveMessageFilter(filter);
             }
 
-            if (_this.SelectedTab == tabTalents) {
+            if (tabControl.SelectedTab == tabTalents) {
                 return;
             }
 
-            if (_this.SelectedTab == tabGuild) {
+            if (tabControl.SelectedTab == tabGuild) {
                 // Open the selected guild and hide/unload this profile
                 string[] list = { character.guildName.Replace(" ", "+"), character.realm.Replace(" ", "+") };
                 Search.loadItem(new ListViewItem(list), Search.SearchType.guilds);
@@ -412,14 +412,14 @@ namespace ArmoryViewer.Forms {
         private void tvwAchievementCategories_AfterSelect(object sender, TreeViewEventArgs e) {
             lstAchievements.Items.Clear();
 
-            TreeNode route = tvwAchievementCategories.SelectedNode;
+            TreeNode node = tvwAchievementCategories.SelectedNode;
 
             // Nodes without a Tag have no category to load, so the list is just left empty.
-            if (route.Tag == null) {
+            if (node.Tag == null) {
                 return;
             }
 
-            Character.Category cat = character.achievements.GetCategoryById(Convert.ToInt32(route.Tag));
+            Character.Category cat = character.achievements.GetCategoryById(Convert.ToInt32(node.Tag));
 
             // A category with no name is treated as not found and nothing is listed.
             if (cat.name == null) {
@@ -496,17 +496,16 @@ namespace ArmoryViewer.Forms {
             // Guesstimate the best stats to show
             if (primaryTalent == "Feral Combat" || primaryTalent == "Retribution" || primaryTalent == "Assasination" || primaryTalent == "Combat" || primaryTalent == "Subtlety" || primaryTalent == "Enhancement" || primaryTalent == "Arms" || primaryTalent == "Fury" || primaryTalent == "Blood" || (primaryTalent == "Frost" && character.classId == 6) || primaryTalent == "Unholy") {
                 // The indexes set here are read back as StatType through the cast in
-                // cboStats_SelectedIndexChanged: 1 melee, 2 ranged, 3 spell, 4 defense.
-                // Unrecognized trees default to melee.
-                cboStats2.SelectedIndex = 1;
+                // cboStats_SelectedIndexChanged. Unrecognized trees default to melee.
+                cboStats2.SelectedIndex = (int)StatType.Melee;
             } else if (primaryTalent == "Balance" || primaryTalent == "Restoration" || primaryTalent == "Arcane" || primaryTalent == "Fire" || primaryTalent == "Frost" || primaryTalent == "Holy" || primaryTalent == "Discipline" || primaryTalent == "Shadow" || primaryTalent == "Elemental" || primaryTalent == "Affliction" || primaryTalent == "Demonology" || primaryTalent == "Destruction") {
-                cboStats2.SelectedIndex = 3;
+                cboStats2.SelectedIndex = (int)StatType.Spell;
             } else if (primaryTalent == "Beast Mastery" || primaryTalent == "Marksmanship" || primaryTalent == "Survival") {
-                cboStats2.SelectedIndex = 2;
+                cboStats2.SelectedIndex = (int)StatType.Ranged;
             } else if (primaryTalent == "Protection") {
-                cboStats2.SelectedIndex = 4;
+                cboStats2.SelectedIndex = (int)StatType.Defense;
             } else {
-                cboStats2.SelectedIndex = 1;
+                cboStats2.SelectedIndex = (int)StatType.Melee;
             }
 
             // Called directly because setting SelectedIndex to the value it already has raises no

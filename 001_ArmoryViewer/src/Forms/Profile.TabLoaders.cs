@@ -24,7 +24,7 @@ namespace ArmoryViewer.Forms
                     // 83.33, which Convert.ToInt32 rounds to 83. A zero max gives NaN or infinity,
                     // which Convert.ToInt32 rejects, and a value above max can push past the bar's
                     // Maximum. Any such exception lands in the catch, which shows a full bar.
-                    pgsProf1.Value = Convert.ToInt32(((float)character.characterTab.professions[0].value / (float)character.characterTab.professions[0].max) * 100);
+                    pgsProf1.Value = Convert.ToInt32(((float)character.characterTab.professions[0].value / character.characterTab.professions[0].max) * 100);
                 }
                 catch
                 {
@@ -50,7 +50,7 @@ namespace ArmoryViewer.Forms
                 try
                 {
                     // Same calculation and full-bar fallback as the first profession slot.
-                    pgsProf2.Value = Convert.ToInt32(((float)character.characterTab.professions[1].value / (float)character.characterTab.professions[1].max) * 100);
+                    pgsProf2.Value = Convert.ToInt32(((float)character.characterTab.professions[1].value / character.characterTab.professions[1].max) * 100);
                 }
                 catch
                 {
@@ -251,9 +251,9 @@ namespace ArmoryViewer.Forms
             // reuses the "null" name that the checks above treat as absent.
             while (teams.Count < 3)
             {
-                Character.ArenaTeam x = new Character.ArenaTeam();
-                x.name = "null";
-                teams.Add(x);
+                Character.ArenaTeam placeholder = new Character.ArenaTeam();
+                placeholder.name = "null";
+                teams.Add(placeholder);
             }
             arenaTeam1.loadData(teams[0]);
             arenaTeam2.loadData(teams[1]);
@@ -385,7 +385,7 @@ namespace ArmoryViewer.Forms
                 // skill. A non-numeric Tag, an index past the end or a null category throws, and
                 // the catch hides the row.
                 Character.Skill skill = category.skills[Convert.ToInt32(lblName.Tag)];
-                float pct = ((float)skill.value / (float)skill.max) * 100;
+                float pct = ((float)skill.value / skill.max) * 100;
                 lblName.Text = skill.name;
                 lblLevel.Text = skill.value + "/" + skill.max;
                 // The cast truncates, so 299 of 300 is 99.67% and shows 99. The texts are set
@@ -540,23 +540,23 @@ namespace ArmoryViewer.Forms
         }
 
         // Gets the lowest value from SpellTypes
-        private float getLowestSpell(ArmoryData.Character.SpellTypes x)
+        private float getLowestSpell(ArmoryData.Character.SpellTypes spells)
         {
             // Reads element 1 of each school, holy included. The strict less-than keeps the
             // earlier school on ties, starting from arcane. Convert.ToSingle throws if an element
             // can't be converted.
-            float lowest = Convert.ToSingle(x.arcane[1]);
+            float lowest = Convert.ToSingle(spells.arcane[1]);
 
-            if (Convert.ToSingle(x.fire[1]) < lowest)
-                lowest = Convert.ToSingle(x.fire[1]);
-            if (Convert.ToSingle(x.frost[1]) < lowest)
-                lowest = Convert.ToSingle(x.frost[1]);
-            if (Convert.ToSingle(x.holy[1]) < lowest)
-                lowest = Convert.ToSingle(x.holy[1]);
-            if (Convert.ToSingle(x.nature[1]) < lowest)
-                lowest = Convert.ToSingle(x.nature[1]);
-            if (Convert.ToSingle(x.shadow[1]) < lowest)
-                lowest = Convert.ToSingle(x.shadow[1]);
+            if (Convert.ToSingle(spells.fire[1]) < lowest)
+                lowest = Convert.ToSingle(spells.fire[1]);
+            if (Convert.ToSingle(spells.frost[1]) < lowest)
+                lowest = Convert.ToSingle(spells.frost[1]);
+            if (Convert.ToSingle(spells.holy[1]) < lowest)
+                lowest = Convert.ToSingle(spells.holy[1]);
+            if (Convert.ToSingle(spells.nature[1]) < lowest)
+                lowest = Convert.ToSingle(spells.nature[1]);
+            if (Convert.ToSingle(spells.shadow[1]) < lowest)
+                lowest = Convert.ToSingle(spells.shadow[1]);
 
             return lowest;
         }
