@@ -111,7 +111,7 @@ namespace ArmoryViewer.Windows
                                                  RenderingBias = RenderingBias.Quality
                                              }
                                          : null;
-            Effect effect = (lblRealm.Effect = lblBattlegroup.Effect = lblAchievementPoints.Effect = lblName.Effect = lblGuild.Effect = lblInfo.Effect = dropShadowEffect);
+            lblRealm.Effect = lblBattlegroup.Effect = lblAchievementPoints.Effect = lblName.Effect = lblGuild.Effect = lblInfo.Effect = dropShadowEffect;
         }
     }
 }
