@@ -31,7 +31,7 @@ namespace ArmoryViewer.Windows
             // The tab area gets an opaque background. The window background is only made opaque
             // when glass is unavailable.
             grdNoGlass.Background = SystemColors.ControlBrush;
-            AeroGlassCompositionChanged += new AeroGlassCompositionChangedEvent(MainWindow_AeroGlassCompositionChanged);
+            AeroGlassCompositionChanged += new AeroGlassCompositionChangedEvent(ProfileWindow_AeroGlassCompositionChanged);
             if (App.IsVista && AeroGlassCompositionEnabled)
             {
                 SetAeroGlassTransparency();
@@ -79,7 +79,7 @@ namespace ArmoryViewer.Windows
             return new BitmapImage(imageUri);
         }
 
-        private void MainWindow_AeroGlassCompositionChanged(object sender, AeroGlassCompositionChangedEvenArgs e)
+        private void ProfileWindow_AeroGlassCompositionChanged(object sender, AeroGlassCompositionChangedEvenArgs e)
         {
             // When glass returns, the tab grid is excluded again so it stays opaque.
             if (App.IsVista && e.GlassAvailable)
