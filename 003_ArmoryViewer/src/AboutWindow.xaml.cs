@@ -59,8 +59,7 @@ namespace ArmoryViewer
 		{
 			get
 			{
-				Version version = System.Reflection.Assembly.GetExecutingAssembly().GetName().Version;
-				return version.ToString();
+				return System.Reflection.Assembly.GetExecutingAssembly().GetName().Version.ToString();
 			}
 		}
 
