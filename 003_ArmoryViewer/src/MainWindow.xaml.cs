@@ -343,7 +343,7 @@ namespace ArmoryViewer
 
 		private void MainWindow_StateChanged(object sender, EventArgs e)
 		{
-			if (!(bool)Settings.HideWhenMinimized) return;
+			if (!Settings.HideWhenMinimized) return;
 			if (this.WindowState == WindowState.Minimized)
 			{
 				this.Hide();
