@@ -22,8 +22,7 @@ namespace ArmoryData
         public void DownloadGuildInfo()
         {
 
-            string[] parms = new string[] {armoryUrl,"guild-info.xml",Main.escape(name),Main.escape(realm)};
-            string url = string.Format("{0}/{1}?n={2}&r={3}", parms);
+            string url = string.Format("{0}/{1}?n={2}&r={3}", armoryUrl,"guild-info.xml",Main.escape(name),Main.escape(realm));
 
             // Clears the name so that afterwards it holds either the name from the header or text
             // starting with "*ERROR*". Callers use that prefix to tell a failure apart from a
@@ -35,17 +34,17 @@ namespace ArmoryData
 
             try
             {
-                string eq = Main.getHtml(url);
+                string result = Main.getHtml(url);
                 // The fetch helper reports failure by returning text with this prefix rather than
                 // throwing. That text is passed on as the guild name unchanged.
-                if (eq.StartsWith("*ERROR*"))
+                if (result.StartsWith("*ERROR*"))
                 {
-                    this.name = eq;
+                    this.name = result;
                     return;
                 }
 
                 doc = new System.Xml.XmlDocument();
-                doc.LoadXml(eq);
+                doc.LoadXml(result);
 
                 // Any missing node or attribute from here on throws. The catch below turns it into
                 // an "*ERROR* " name, so factionId, realm and members may be left partly updated.
@@ -56,21 +55,21 @@ namespace ArmoryData
 
                 members = new ArmoryData.Guild.Member[0];
 
-                foreach (System.Xml.XmlNode node1 in doc.SelectNodes("/page/guildInfo/guild/members")[0])
+                foreach (System.Xml.XmlNode memberNode in doc.SelectNodes("/page/guildInfo/guild/members")[0])
                 {
-                    ArmoryData.Guild.Member t = new ArmoryData.Guild.Member();
-                    t.classId = System.Convert.ToInt32(node1.Attributes.GetNamedItem("classId").Value);
-                    t.genderId = System.Convert.ToInt32(node1.Attributes.GetNamedItem("genderId").Value);
-                    t.level = System.Convert.ToInt32(node1.Attributes.GetNamedItem("level").Value);
-                    t.name = node1.Attributes.GetNamedItem("name").Value;
-                    t.raceId = System.Convert.ToInt32(node1.Attributes.GetNamedItem("raceId").Value);
-                    t.rank = System.Convert.ToInt32(node1.Attributes.GetNamedItem("rank").Value);
-                    t.url = node1.Attributes.GetNamedItem("url").Value;
+                    ArmoryData.Guild.Member member = new ArmoryData.Guild.Member();
+                    member.classId = System.Convert.ToInt32(memberNode.Attributes.GetNamedItem("classId").Value);
+                    member.genderId = System.Convert.ToInt32(memberNode.Attributes.GetNamedItem("genderId").Value);
+                    member.level = System.Convert.ToInt32(memberNode.Attributes.GetNamedItem("level").Value);
+                    member.name = memberNode.Attributes.GetNamedItem("name").Value;
+                    member.raceId = System.Convert.ToInt32(memberNode.Attributes.GetNamedItem("raceId").Value);
+                    member.rank = System.Convert.ToInt32(memberNode.Attributes.GetNamedItem("rank").Value);
+                    member.url = memberNode.Attributes.GetNamedItem("url").Value;
 
                     // The array grows by one slot for each member, so each member is appended
                     // after the slots already present.
                     System.Array.Resize(ref members, members.Length + 1);
-                    members[members.Length - 1] = t;
+                    members[members.Length - 1] = member;
                 }
             }
             catch (System.Exception ex)
