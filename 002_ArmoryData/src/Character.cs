@@ -395,9 +395,7 @@ namespace ArmoryData
         public void DownloadItems(bool downloadSockets, string wowheadLocal)
         {
 
-            string[] split;
-            split = new string[] { armoryUrl, "character-sheet.xml", name, realm };
-            string url = string.Format("{0}/{1}?n={2}&r={3}", split);
+            string url = string.Format("{0}/{1}?n={2}&r={3}", armoryUrl, "character-sheet.xml", name, realm);
 
             // Until the sort below, index 0 holds a placeholder named "null". On failure its name
             // carries the error text.
@@ -415,9 +413,9 @@ namespace ArmoryData
                 }
                 XmlDocument xml = new XmlDocument();
                 xml.LoadXml(result);
-                XmlNodeList xList = xml.SelectNodes("/page/characterInfo/characterTab/items/item");
+                XmlNodeList itemNodes = xml.SelectNodes("/page/characterInfo/characterTab/items/item");
 
-                foreach (XmlNode node in xList)
+                foreach (XmlNode node in itemNodes)
                 {
                     Item i = new Item();
                     i.id = Convert.ToInt32(node.Attributes.GetNamedItem("id").Value);
@@ -558,12 +556,10 @@ namespace ArmoryData
         {
             string fileName = "character-sheet.xml";
 
-            string[] split;
-            split = new string[] { armoryUrl, fileName, name, realm };
             // The URL must be built before name is overwritten, because name doubles as the status
             // field. It holds "null" while loading, the server's name on success, and an "*ERROR*"
             // text on failure.
-            string url = string.Format("{0}/{1}?n={2}&r={3}", split);
+            string url = string.Format("{0}/{1}?n={2}&r={3}", armoryUrl, fileName, name, realm);
             name = "null";
             try
             {
@@ -602,57 +598,57 @@ namespace ArmoryData
                 
                 // One TalentSpec per child, in document order. SelectedSpec indexes into this
                 // list.
-                XmlNodeList node4 = xml.SelectNodes("/page/characterInfo/characterTab/talentSpecs")[0].ChildNodes;
-                foreach (XmlNode node4_loopVariable in node4)
+                XmlNodeList talentSpecNodes = xml.SelectNodes("/page/characterInfo/characterTab/talentSpecs")[0].ChildNodes;
+                foreach (XmlNode talentSpecNode in talentSpecNodes)
                 {
                     TalentSpec spec = new TalentSpec();
-                    spec.treeOne = Convert.ToInt32(node4_loopVariable.Attributes.GetNamedItem("treeOne").Value);
-                    spec.treeTwo = Convert.ToInt32(node4_loopVariable.Attributes.GetNamedItem("treeTwo").Value);
-                    spec.treeThree = Convert.ToInt32(node4_loopVariable.Attributes.GetNamedItem("treeThree").Value);
+                    spec.treeOne = Convert.ToInt32(talentSpecNode.Attributes.GetNamedItem("treeOne").Value);
+                    spec.treeTwo = Convert.ToInt32(talentSpecNode.Attributes.GetNamedItem("treeTwo").Value);
+                    spec.treeThree = Convert.ToInt32(talentSpecNode.Attributes.GetNamedItem("treeThree").Value);
 
                     characterTab.talentSpecs.Add(spec);
                 }
 
 
                 Buff[] buffs = new Buff[0];
-                XmlNodeList node5 = xml.SelectNodes("/page/characterInfo/characterTab/buffs")[0].ChildNodes;
-                foreach (XmlNode node5_loopVariable in node5)
+                XmlNodeList buffNodes = xml.SelectNodes("/page/characterInfo/characterTab/buffs")[0].ChildNodes;
+                foreach (XmlNode buffNode in buffNodes)
                 {
                     Array.Resize(ref buffs, buffs.Length+1);
-                    buffs[buffs.Length-1].description = node5_loopVariable.Attributes.GetNamedItem("effect").Value;
-                    buffs[buffs.Length-1].icon = node5_loopVariable.Attributes.GetNamedItem("icon").Value;
-                    buffs[buffs.Length-1].name = node5_loopVariable.Attributes.GetNamedItem("name").Value;
+                    buffs[buffs.Length-1].description = buffNode.Attributes.GetNamedItem("effect").Value;
+                    buffs[buffs.Length-1].icon = buffNode.Attributes.GetNamedItem("icon").Value;
+                    buffs[buffs.Length-1].name = buffNode.Attributes.GetNamedItem("name").Value;
                 }
                 characterTab.buffs = buffs;
                 
                 Buff[] debuffs = new Buff[0];
-                XmlNodeList node6 = xml.SelectNodes("/page/characterInfo/characterTab/debuffs")[0].ChildNodes;
-                foreach (XmlNode node6_loopVariable in node6)
+                XmlNodeList debuffNodes = xml.SelectNodes("/page/characterInfo/characterTab/debuffs")[0].ChildNodes;
+                foreach (XmlNode debuffNode in debuffNodes)
                 {
                     Array.Resize(ref debuffs, debuffs.Length+1);
-                    debuffs[debuffs.Length-1].description = node6_loopVariable.Attributes.GetNamedItem("effect").Value;
-                    debuffs[debuffs.Length-1].icon = node6_loopVariable.Attributes.GetNamedItem("icon").Value;
-                    debuffs[debuffs.Length-1].name = node6_loopVariable.Attributes.GetNamedItem("name").Value;
+                    debuffs[debuffs.Length-1].description = debuffNode.Attributes.GetNamedItem("effect").Value;
+                    debuffs[debuffs.Length-1].icon = debuffNode.Attributes.GetNamedItem("icon").Value;
+                    debuffs[debuffs.Length-1].name = debuffNode.Attributes.GetNamedItem("name").Value;
                 }
                 characterTab.debuffs = debuffs;
                 
                 Pvp pvp = new Pvp();
                 // Positional: child 0 supplies lifetime honorable kills and child 1 supplies arena
                 // currency.
-                XmlNode node7 = xml.SelectNodes("/page/characterInfo/characterTab/pvp")[0];
-                pvp.lifetimehonorablekills = Convert.ToInt32(node7.ChildNodes[0].Attributes.GetNamedItem("value").Value);
-                pvp.arenacurrency = Convert.ToInt32(node7.ChildNodes[1].Attributes.GetNamedItem("value").Value);
+                XmlNode sectionNode = xml.SelectNodes("/page/characterInfo/characterTab/pvp")[0];
+                pvp.lifetimehonorablekills = Convert.ToInt32(sectionNode.ChildNodes[0].Attributes.GetNamedItem("value").Value);
+                pvp.arenacurrency = Convert.ToInt32(sectionNode.ChildNodes[1].Attributes.GetNamedItem("value").Value);
                 characterTab.pvp = pvp;
                 
                 Skill[] professions = new Skill[0];
-                node7 = xml.SelectNodes("/page/characterInfo/characterTab/professions")[0];
-                foreach (XmlNode node7_loopVariable in node7.ChildNodes)
+                sectionNode = xml.SelectNodes("/page/characterInfo/characterTab/professions")[0];
+                foreach (XmlNode professionNode in sectionNode.ChildNodes)
                 {
                     Array.Resize(ref professions, professions.Length+1);
-                    professions[professions.Length-1].key = node7_loopVariable.Attributes.GetNamedItem("key").Value;
-                    professions[professions.Length-1].max = Convert.ToInt32(node7_loopVariable.Attributes.GetNamedItem("max").Value);
-                    professions[professions.Length-1].name = node7_loopVariable.Attributes.GetNamedItem("name").Value;
-                    professions[professions.Length-1].value = Convert.ToInt32(node7_loopVariable.Attributes.GetNamedItem("value").Value);
+                    professions[professions.Length-1].key = professionNode.Attributes.GetNamedItem("key").Value;
+                    professions[professions.Length-1].max = Convert.ToInt32(professionNode.Attributes.GetNamedItem("max").Value);
+                    professions[professions.Length-1].name = professionNode.Attributes.GetNamedItem("name").Value;
+                    professions[professions.Length-1].value = Convert.ToInt32(professionNode.Attributes.GetNamedItem("value").Value);
                 }
                 
                 // Pads the list to at least two entries with empty skills (null key, value 0).
@@ -668,14 +664,14 @@ namespace ArmoryData
                 CharacterBars characterBars = new CharacterBars();
                 // Child 0 is the health bar, of which only effective is read. Child 1 is the
                 // second bar.
-                XmlNode node9 = xml.SelectNodes("/page/characterInfo/characterTab/characterBars")[0];
+                XmlNode statsNode = xml.SelectNodes("/page/characterInfo/characterTab/characterBars")[0];
 
-                characterBars.health.effective = Convert.ToInt32(node9.ChildNodes[0].Attributes.GetNamedItem("effective").Value);
+                characterBars.health.effective = Convert.ToInt32(statsNode.ChildNodes[0].Attributes.GetNamedItem("effective").Value);
 
-                characterBars.secondBar.casting = Convert.ToInt32(node9.ChildNodes[1].Attributes.GetNamedItem("casting").Value);
-                characterBars.secondBar.effective = Convert.ToInt32(node9.ChildNodes[1].Attributes.GetNamedItem("effective").Value);
-                characterBars.secondBar.notCasting = Convert.ToInt32(node9.ChildNodes[1].Attributes.GetNamedItem("notCasting").Value);
-                characterBars.secondBar.type = node9.ChildNodes[1].Attributes.GetNamedItem("type").Value;
+                characterBars.secondBar.casting = Convert.ToInt32(statsNode.ChildNodes[1].Attributes.GetNamedItem("casting").Value);
+                characterBars.secondBar.effective = Convert.ToInt32(statsNode.ChildNodes[1].Attributes.GetNamedItem("effective").Value);
+                characterBars.secondBar.notCasting = Convert.ToInt32(statsNode.ChildNodes[1].Attributes.GetNamedItem("notCasting").Value);
+                characterBars.secondBar.type = statsNode.ChildNodes[1].Attributes.GetNamedItem("type").Value;
 
                 characterTab.characterBars = characterBars;
                 #endregion
@@ -685,7 +681,7 @@ namespace ArmoryData
                 // Children are read strictly by position: 0 strength, 1 agility, 2 stamina, 3
                 // intellect, 4 spirit, 5 armor. Reordered or extra leading children in the page
                 // shift every value.
-                node9 = xml.SelectNodes("/page/characterInfo/characterTab/baseStats")[0];
+                statsNode = xml.SelectNodes("/page/characterInfo/characterTab/baseStats")[0];
                 
                 // Array.Resize on a null array creates a one-element array. So every stat array
                 // here starts with a null at index 0, followed by one string per attribute of the
@@ -693,203 +689,203 @@ namespace ArmoryData
                 // length of 4 with values at 1 to 3. The same layout is used for all stat arrays
                 // below.
                 Array.Resize(ref baseStats.strength, 1);
-                foreach (XmlAttribute node9_loopVariable in node9.ChildNodes[0].Attributes)
+                foreach (XmlAttribute attribute in statsNode.ChildNodes[0].Attributes)
                 {
                     Array.Resize(ref baseStats.strength, baseStats.strength.Length+1);
-                    baseStats.strength[baseStats.strength.Length-1] = node9_loopVariable.Value;
+                    baseStats.strength[baseStats.strength.Length-1] = attribute.Value;
                 }
                 
                 Array.Resize(ref baseStats.agility, 1);
-                foreach (XmlAttribute node9_loopVariable2 in node9.ChildNodes[1].Attributes)
+                foreach (XmlAttribute attribute in statsNode.ChildNodes[1].Attributes)
                 {
                     Array.Resize(ref baseStats.agility, baseStats.agility.Length+1);
-                    baseStats.agility[baseStats.agility.Length-1] = node9_loopVariable2.Value;
+                    baseStats.agility[baseStats.agility.Length-1] = attribute.Value;
                 }
                 
                 Array.Resize(ref baseStats.stamina, 1);
-                foreach (XmlAttribute node9_loopVariable3 in node9.ChildNodes[2].Attributes)
+                foreach (XmlAttribute attribute in statsNode.ChildNodes[2].Attributes)
                 {
                     Array.Resize(ref baseStats.stamina, baseStats.stamina.Length+1);
-                    baseStats.stamina[baseStats.stamina.Length-1] = node9_loopVariable3.Value;
+                    baseStats.stamina[baseStats.stamina.Length-1] = attribute.Value;
                 }
                 
                 Array.Resize(ref baseStats.intellect, 1);
-                foreach (XmlAttribute node9_loopVariable4 in node9.ChildNodes[3].Attributes)
+                foreach (XmlAttribute attribute in statsNode.ChildNodes[3].Attributes)
                 {
                     Array.Resize(ref baseStats.intellect, baseStats.intellect.Length+1);
-                    baseStats.intellect[baseStats.intellect.Length-1] = node9_loopVariable4.Value;
+                    baseStats.intellect[baseStats.intellect.Length-1] = attribute.Value;
                 }
                 
                 Array.Resize(ref baseStats.spirit, 1);
-                foreach (XmlAttribute node9_loopVariable5 in node9.ChildNodes[4].Attributes)
+                foreach (XmlAttribute attribute in statsNode.ChildNodes[4].Attributes)
                 {
                     Array.Resize(ref baseStats.spirit, baseStats.spirit.Length+1);
-                    baseStats.spirit[baseStats.spirit.Length-1] = node9_loopVariable5.Value;
+                    baseStats.spirit[baseStats.spirit.Length-1] = attribute.Value;
                 }
                 
                 Array.Resize(ref baseStats.armor, 1);
-                foreach (XmlAttribute node9_loopVariable6 in node9.ChildNodes[5].Attributes)
+                foreach (XmlAttribute attribute in statsNode.ChildNodes[5].Attributes)
                 {
                     Array.Resize(ref baseStats.armor, baseStats.armor.Length+1);
-                    baseStats.armor[baseStats.armor.Length-1] = node9_loopVariable6.Value;
+                    baseStats.armor[baseStats.armor.Length-1] = attribute.Value;
                 }
                 characterTab.baseStats = baseStats;
                 #endregion
                 
                 #region Resistances
                 Resistances resistances = new Resistances();
-                node9 = xml.SelectNodes("/page/characterInfo/characterTab/resistances")[0];
+                statsNode = xml.SelectNodes("/page/characterInfo/characterTab/resistances")[0];
                 
                 Array.Resize(ref resistances.values.arcane, 1);
-                foreach (XmlAttribute node9_loopVariable7 in node9.ChildNodes[0].Attributes)
+                foreach (XmlAttribute attribute in statsNode.ChildNodes[0].Attributes)
                 {
                     Array.Resize(ref resistances.values.arcane, resistances.values.arcane.Length+1);
-                    resistances.values.arcane[resistances.values.arcane.Length-1] = node9_loopVariable7.Value;
+                    resistances.values.arcane[resistances.values.arcane.Length-1] = attribute.Value;
                 }
                 
                 Array.Resize(ref resistances.values.fire, 1);
-                foreach (XmlAttribute node9_loopVariable8 in node9.ChildNodes[1].Attributes)
+                foreach (XmlAttribute attribute in statsNode.ChildNodes[1].Attributes)
                 {
                     Array.Resize(ref resistances.values.fire, resistances.values.fire.Length+1);
-                    resistances.values.fire[resistances.values.fire.Length-1] = node9_loopVariable8.Value;
+                    resistances.values.fire[resistances.values.fire.Length-1] = attribute.Value;
                 }
                 
                 Array.Resize(ref resistances.values.frost, 1);
-                foreach (XmlAttribute node9_loopVariable9 in node9.ChildNodes[2].Attributes)
+                foreach (XmlAttribute attribute in statsNode.ChildNodes[2].Attributes)
                 {
                     Array.Resize(ref resistances.values.frost, resistances.values.frost.Length+1);
-                    resistances.values.frost[resistances.values.frost.Length-1] = node9_loopVariable9.Value;
+                    resistances.values.frost[resistances.values.frost.Length-1] = attribute.Value;
                 }
                 
                 Array.Resize(ref resistances.values.holy, 1);
-                foreach (XmlAttribute node9_loopVariable10 in node9.ChildNodes[3].Attributes)
+                foreach (XmlAttribute attribute in statsNode.ChildNodes[3].Attributes)
                 {
                     Array.Resize(ref resistances.values.holy, resistances.values.holy.Length+1);
-                    resistances.values.holy[resistances.values.holy.Length-1] = node9_loopVariable10.Value;
+                    resistances.values.holy[resistances.values.holy.Length-1] = attribute.Value;
                 }
                 
                 Array.Resize(ref resistances.values.nature, 1);
-                foreach (XmlAttribute node9_loopVariable11 in node9.ChildNodes[4].Attributes)
+                foreach (XmlAttribute attribute in statsNode.ChildNodes[4].Attributes)
                 {
                     Array.Resize(ref resistances.values.nature, resistances.values.nature.Length+1);
-                    resistances.values.nature[resistances.values.nature.Length-1] = node9_loopVariable11.Value;
+                    resistances.values.nature[resistances.values.nature.Length-1] = attribute.Value;
                 }
                 
                 Array.Resize(ref resistances.values.shadow, 1);
-                foreach (XmlAttribute node9_loopVariable12 in node9.ChildNodes[5].Attributes)
+                foreach (XmlAttribute attribute in statsNode.ChildNodes[5].Attributes)
                 {
                     Array.Resize(ref resistances.values.shadow, resistances.values.shadow.Length+1);
-                    resistances.values.shadow[resistances.values.shadow.Length-1] = node9_loopVariable12.Value;
+                    resistances.values.shadow[resistances.values.shadow.Length-1] = attribute.Value;
                 }
                 characterTab.resistances = resistances;
                 #endregion
                 
                 #region Melee
                 Melee melee = new Melee();
-                node9 = xml.SelectNodes("/page/characterInfo/characterTab/melee")[0];
+                statsNode = xml.SelectNodes("/page/characterInfo/characterTab/melee")[0];
 
                 Array.Resize(ref melee.mainHandDamage, 1);
-                foreach (XmlAttribute node13_loopVariable13 in node9.ChildNodes[0].Attributes)
+                foreach (XmlAttribute attribute in statsNode.ChildNodes[0].Attributes)
                 {
                     Array.Resize(ref melee.mainHandDamage, melee.mainHandDamage.Length + 1);
-                    melee.mainHandDamage[melee.mainHandDamage.Length - 1] = node13_loopVariable13.Value;
+                    melee.mainHandDamage[melee.mainHandDamage.Length - 1] = attribute.Value;
                 }
 
                 Array.Resize(ref melee.offHandDamage, 1);
-                foreach (XmlAttribute node13_loopVariable14 in node9.ChildNodes[1].Attributes)
+                foreach (XmlAttribute attribute in statsNode.ChildNodes[1].Attributes)
                 {
                     Array.Resize(ref melee.offHandDamage, melee.offHandDamage.Length + 1);
-                    melee.offHandDamage[melee.offHandDamage.Length - 1] = node13_loopVariable14.Value;
+                    melee.offHandDamage[melee.offHandDamage.Length - 1] = attribute.Value;
                 }
 
                 Array.Resize(ref melee.mainHandSpeed, 1);
-                foreach (XmlAttribute node13_loopVariable15 in node9.ChildNodes[2].Attributes)
+                foreach (XmlAttribute attribute in statsNode.ChildNodes[2].Attributes)
                 {
                     Array.Resize(ref melee.mainHandSpeed, melee.mainHandSpeed.Length + 1);
-                    melee.mainHandSpeed[melee.mainHandSpeed.Length - 1] = node13_loopVariable15.Value;
+                    melee.mainHandSpeed[melee.mainHandSpeed.Length - 1] = attribute.Value;
                 }
 
                 Array.Resize(ref melee.offHandSpeed, 1);
-                foreach (XmlAttribute node13_loopVariable16 in node9.ChildNodes[3].Attributes)
+                foreach (XmlAttribute attribute in statsNode.ChildNodes[3].Attributes)
                 {
                     Array.Resize(ref melee.offHandSpeed, melee.offHandSpeed.Length + 1);
-                    melee.offHandSpeed[melee.offHandSpeed.Length - 1] = node13_loopVariable16.Value;
+                    melee.offHandSpeed[melee.offHandSpeed.Length - 1] = attribute.Value;
                 }
 
                 Array.Resize(ref melee.power, 1);
-                foreach (XmlAttribute node13_loopVariable17 in node9.ChildNodes[4].Attributes)
+                foreach (XmlAttribute attribute in statsNode.ChildNodes[4].Attributes)
                 {
                     Array.Resize(ref melee.power, melee.power.Length + 1);
-                    melee.power[melee.power.Length - 1] = node13_loopVariable17.Value;
+                    melee.power[melee.power.Length - 1] = attribute.Value;
                 }
 
                 Array.Resize(ref melee.hitRating, 1);
-                foreach (XmlAttribute node13_loopVariable18 in node9.ChildNodes[5].Attributes)
+                foreach (XmlAttribute attribute in statsNode.ChildNodes[5].Attributes)
                 {
                     Array.Resize(ref melee.hitRating, melee.hitRating.Length + 1);
-                    melee.hitRating[melee.hitRating.Length - 1] = node13_loopVariable18.Value;
+                    melee.hitRating[melee.hitRating.Length - 1] = attribute.Value;
                 }
 
                 Array.Resize(ref melee.critChance, 1);
-                foreach (XmlAttribute node13_loopVariable19 in node9.ChildNodes[6].Attributes)
+                foreach (XmlAttribute attribute in statsNode.ChildNodes[6].Attributes)
                 {
                     Array.Resize(ref melee.critChance, melee.critChance.Length + 1);
-                    melee.critChance[melee.critChance.Length - 1] = node13_loopVariable19.Value;
+                    melee.critChance[melee.critChance.Length - 1] = attribute.Value;
                 }
 
                 Array.Resize(ref melee.expertise, 1);
-                foreach (XmlAttribute node13_loopVariable20 in node9.ChildNodes[7].Attributes)
+                foreach (XmlAttribute attribute in statsNode.ChildNodes[7].Attributes)
                 {
                     Array.Resize(ref melee.expertise, melee.expertise.Length + 1);
-                    melee.expertise[melee.expertise.Length - 1] = node13_loopVariable20.Value;
+                    melee.expertise[melee.expertise.Length - 1] = attribute.Value;
                 }
                 characterTab.melee = melee;
                 #endregion
                 
                 #region Ranged
                 Ranged ranged = new Ranged();
-                node9 = xml.SelectNodes("/page/characterInfo/characterTab/ranged")[0];
+                statsNode = xml.SelectNodes("/page/characterInfo/characterTab/ranged")[0];
                 
                 Array.Resize(ref ranged.weaponSkill, 1);
-                foreach (XmlAttribute node9_loopVariable14 in node9.ChildNodes[0].Attributes)
+                foreach (XmlAttribute attribute in statsNode.ChildNodes[0].Attributes)
                 {
                     Array.Resize(ref ranged.weaponSkill, ranged.weaponSkill.Length+1);
-                    ranged.weaponSkill[ranged.weaponSkill.Length-1] = node9_loopVariable14.Value;
+                    ranged.weaponSkill[ranged.weaponSkill.Length-1] = attribute.Value;
                 }
                 
                 Array.Resize(ref ranged.damage, 1);
-                foreach (XmlAttribute node9_loopVariable15 in node9.ChildNodes[1].Attributes)
+                foreach (XmlAttribute attribute in statsNode.ChildNodes[1].Attributes)
                 {
                     Array.Resize(ref ranged.damage, ranged.damage.Length+1);
-                    ranged.damage[ranged.damage.Length-1] = node9_loopVariable15.Value;
+                    ranged.damage[ranged.damage.Length-1] = attribute.Value;
                 }
                 
                 Array.Resize(ref ranged.speed, 1);
-                foreach (XmlAttribute node9_loopVariable16 in node9.ChildNodes[2].Attributes)
+                foreach (XmlAttribute attribute in statsNode.ChildNodes[2].Attributes)
                 {
                     Array.Resize(ref ranged.speed, ranged.speed.Length+1);
-                    ranged.speed[ranged.speed.Length-1] = node9_loopVariable16.Value;
+                    ranged.speed[ranged.speed.Length-1] = attribute.Value;
                 }
                 
                 Array.Resize(ref ranged.power, 1);
-                foreach (XmlAttribute node9_loopVariable17 in node9.ChildNodes[3].Attributes)
+                foreach (XmlAttribute attribute in statsNode.ChildNodes[3].Attributes)
                 {
                     Array.Resize(ref ranged.power, ranged.power.Length+1);
-                    ranged.power[ranged.power.Length-1] = node9_loopVariable17.Value;
+                    ranged.power[ranged.power.Length-1] = attribute.Value;
                 }
                 
                 Array.Resize(ref ranged.hitRating, 1);
-                foreach (XmlAttribute node9_loopVariable18 in node9.ChildNodes[4].Attributes)
+                foreach (XmlAttribute attribute in statsNode.ChildNodes[4].Attributes)
                 {
                     Array.Resize(ref ranged.hitRating, ranged.hitRating.Length+1);
-                    ranged.hitRating[ranged.hitRating.Length-1] = node9_loopVariable18.Value;
+                    ranged.hitRating[ranged.hitRating.Length-1] = attribute.Value;
                 }
                 
                 Array.Resize(ref ranged.critChance, 1);
-                foreach (XmlAttribute node9_loopVariable19 in node9.ChildNodes[5].Attributes)
+                foreach (XmlAttribute attribute in statsNode.ChildNodes[5].Attributes)
                 {
                     Array.Resize(ref ranged.critChance, ranged.critChance.Length+1);
-                    ranged.critChance[ranged.critChance.Length-1] = node9_loopVariable19.Value;
+                    ranged.critChance[ranged.critChance.Length-1] = attribute.Value;
                 }
                 characterTab.ranged = ranged;
                 #endregion
@@ -898,187 +894,187 @@ namespace ArmoryData
                 Spell spell = new Spell();
                 // bonusDamage children by position: 0 arcane, 1 fire, 2 frost, 3 holy, 4 nature, 5
                 // shadow, 6 petBonus.
-                node9 = xml.SelectNodes("/page/characterInfo/characterTab/spell/bonusDamage")[0];
+                statsNode = xml.SelectNodes("/page/characterInfo/characterTab/spell/bonusDamage")[0];
                 
                 Array.Resize(ref spell.bonusDamage.arcane, 1);
-                foreach (XmlAttribute node9_loopVariable20 in node9.ChildNodes[0].Attributes)
+                foreach (XmlAttribute attribute in statsNode.ChildNodes[0].Attributes)
                 {
                     Array.Resize(ref spell.bonusDamage.arcane, spell.bonusDamage.arcane.Length+1);
-                    spell.bonusDamage.arcane[spell.bonusDamage.arcane.Length-1] = node9_loopVariable20.Value;
+                    spell.bonusDamage.arcane[spell.bonusDamage.arcane.Length-1] = attribute.Value;
                 }
                 
                 Array.Resize(ref spell.bonusDamage.fire, 1);
-                foreach (XmlAttribute node9_loopVariable21 in node9.ChildNodes[1].Attributes)
+                foreach (XmlAttribute attribute in statsNode.ChildNodes[1].Attributes)
                 {
                     Array.Resize(ref spell.bonusDamage.fire, spell.bonusDamage.fire.Length+1);
-                    spell.bonusDamage.fire[spell.bonusDamage.fire.Length-1] = node9_loopVariable21.Value;
+                    spell.bonusDamage.fire[spell.bonusDamage.fire.Length-1] = attribute.Value;
                 }
                 
                 Array.Resize(ref spell.bonusDamage.frost, 1);
-                foreach (XmlAttribute node9_loopVariable22 in node9.ChildNodes[2].Attributes)
+                foreach (XmlAttribute attribute in statsNode.ChildNodes[2].Attributes)
                 {
                     Array.Resize(ref spell.bonusDamage.frost, spell.bonusDamage.frost.Length+1);
-                    spell.bonusDamage.frost[spell.bonusDamage.frost.Length-1] = node9_loopVariable22.Value;
+                    spell.bonusDamage.frost[spell.bonusDamage.frost.Length-1] = attribute.Value;
                 }
                 
                 Array.Resize(ref spell.bonusDamage.holy, 1);
-                foreach (XmlAttribute node9_loopVariable23 in node9.ChildNodes[3].Attributes)
+                foreach (XmlAttribute attribute in statsNode.ChildNodes[3].Attributes)
                 {
                     Array.Resize(ref spell.bonusDamage.holy, spell.bonusDamage.holy.Length+1);
-                    spell.bonusDamage.holy[spell.bonusDamage.holy.Length-1] = node9_loopVariable23.Value;
+                    spell.bonusDamage.holy[spell.bonusDamage.holy.Length-1] = attribute.Value;
                 }
                 
                 Array.Resize(ref spell.bonusDamage.nature, 1);
-                foreach (XmlAttribute node9_loopVariable24 in node9.ChildNodes[4].Attributes)
+                foreach (XmlAttribute attribute in statsNode.ChildNodes[4].Attributes)
                 {
                     Array.Resize(ref spell.bonusDamage.nature, spell.bonusDamage.nature.Length+1);
-                    spell.bonusDamage.nature[spell.bonusDamage.nature.Length-1] = node9_loopVariable24.Value;
+                    spell.bonusDamage.nature[spell.bonusDamage.nature.Length-1] = attribute.Value;
                 }
                 
                 Array.Resize(ref spell.bonusDamage.shadow, 1);
-                foreach (XmlAttribute node9_loopVariable25 in node9.ChildNodes[5].Attributes)
+                foreach (XmlAttribute attribute in statsNode.ChildNodes[5].Attributes)
                 {
                     Array.Resize(ref spell.bonusDamage.shadow, spell.bonusDamage.shadow.Length+1);
-                    spell.bonusDamage.shadow[spell.bonusDamage.shadow.Length-1] = node9_loopVariable25.Value;
+                    spell.bonusDamage.shadow[spell.bonusDamage.shadow.Length-1] = attribute.Value;
                 }
                 
                 Array.Resize(ref spell.bonusDamage.petBonus, 1);
-                foreach (XmlAttribute node9_loopVariable26 in node9.ChildNodes[6].Attributes)
+                foreach (XmlAttribute attribute in statsNode.ChildNodes[6].Attributes)
                 {
                     Array.Resize(ref spell.bonusDamage.petBonus, spell.bonusDamage.petBonus.Length+1);
-                    spell.bonusDamage.petBonus[spell.bonusDamage.petBonus.Length-1] = node9_loopVariable26.Value;
+                    spell.bonusDamage.petBonus[spell.bonusDamage.petBonus.Length-1] = attribute.Value;
                 }
                 // From the spell element itself, children are read by position: 1 bonus healing, 2
                 // hit rating, 3 crit rating, 4 penetration, 5 mana regen.
-                node9 = xml.SelectNodes("/page/characterInfo/characterTab/spell")[0];
+                statsNode = xml.SelectNodes("/page/characterInfo/characterTab/spell")[0];
                 
                 Array.Resize(ref spell.bonusHealing, 1);
-                foreach (XmlAttribute node9_loopVariable27 in node9.ChildNodes[1].Attributes)
+                foreach (XmlAttribute attribute in statsNode.ChildNodes[1].Attributes)
                 {
                     Array.Resize(ref spell.bonusHealing, spell.bonusHealing.Length+1);
-                    spell.bonusHealing[spell.bonusHealing.Length-1] = node9_loopVariable27.Value;
+                    spell.bonusHealing[spell.bonusHealing.Length-1] = attribute.Value;
                 }
                 
                 Array.Resize(ref spell.hitRating, 1);
-                foreach (XmlAttribute node9_loopVariable28 in node9.ChildNodes[2].Attributes)
+                foreach (XmlAttribute attribute in statsNode.ChildNodes[2].Attributes)
                 {
                     Array.Resize(ref spell.hitRating, spell.hitRating.Length+1);
-                    spell.hitRating[spell.hitRating.Length-1] = node9_loopVariable28.Value;
+                    spell.hitRating[spell.hitRating.Length-1] = attribute.Value;
                 }
                 // critChance children use the same positional school order as bonusDamage, but
                 // have no petBonus entry.
-                node9 = xml.SelectNodes("/page/characterInfo/characterTab/spell/critChance")[0];
+                statsNode = xml.SelectNodes("/page/characterInfo/characterTab/spell/critChance")[0];
 
                 Array.Resize(ref spell.critChance.arcane, 1);
-                foreach (XmlAttribute node9_loopVariable29 in node9.ChildNodes[0].Attributes)
+                foreach (XmlAttribute attribute in statsNode.ChildNodes[0].Attributes)
                 {
                     Array.Resize(ref spell.critChance.arcane, spell.critChance.arcane.Length+1);
-                    spell.critChance.arcane[spell.critChance.arcane.Length-1] = node9_loopVariable29.Value;
+                    spell.critChance.arcane[spell.critChance.arcane.Length-1] = attribute.Value;
                 }
                 
                 Array.Resize(ref spell.critChance.fire, 1);
-                foreach (XmlAttribute node9_loopVariable30 in node9.ChildNodes[1].Attributes)
+                foreach (XmlAttribute attribute in statsNode.ChildNodes[1].Attributes)
                 {
                     Array.Resize(ref spell.critChance.fire, spell.critChance.fire.Length+1);
-                    spell.critChance.fire[spell.critChance.fire.Length-1] = node9_loopVariable30.Value;
+                    spell.critChance.fire[spell.critChance.fire.Length-1] = attribute.Value;
                 }
                 
                 Array.Resize(ref spell.critChance.frost, 1);
-                foreach (XmlAttribute node9_loopVariable31 in node9.ChildNodes[2].Attributes)
+                foreach (XmlAttribute attribute in statsNode.ChildNodes[2].Attributes)
                 {
                     Array.Resize(ref spell.critChance.frost, spell.critChance.frost.Length+1);
-                    spell.critChance.frost[spell.critChance.frost.Length-1] = node9_loopVariable31.Value;
+                    spell.critChance.frost[spell.critChance.frost.Length-1] = attribute.Value;
                 }
                 
                 Array.Resize(ref spell.critChance.holy, 1);
-                foreach (XmlAttribute node9_loopVariable32 in node9.ChildNodes[3].Attributes)
+                foreach (XmlAttribute attribute in statsNode.ChildNodes[3].Attributes)
                 {
                     Array.Resize(ref spell.critChance.holy, spell.critChance.holy.Length+1);
-                    spell.critChance.holy[spell.critChance.holy.Length-1] = node9_loopVariable32.Value;
+                    spell.critChance.holy[spell.critChance.holy.Length-1] = attribute.Value;
                 }
                 
                 Array.Resize(ref spell.critChance.nature, 1);
-                foreach (XmlAttribute node9_loopVariable33 in node9.ChildNodes[4].Attributes)
+                foreach (XmlAttribute attribute in statsNode.ChildNodes[4].Attributes)
                 {
                     Array.Resize(ref spell.critChance.nature, spell.critChance.nature.Length+1);
-                    spell.critChance.nature[spell.critChance.nature.Length-1] = node9_loopVariable33.Value;
+                    spell.critChance.nature[spell.critChance.nature.Length-1] = attribute.Value;
                 }
                 
                 Array.Resize(ref spell.critChance.shadow, 1);
-                foreach (XmlAttribute node9_loopVariable34 in node9.ChildNodes[5].Attributes)
+                foreach (XmlAttribute attribute in statsNode.ChildNodes[5].Attributes)
                 {
                     Array.Resize(ref spell.critChance.shadow, spell.critChance.shadow.Length+1);
-                    spell.critChance.shadow[spell.critChance.shadow.Length-1] = node9_loopVariable34.Value;
+                    spell.critChance.shadow[spell.critChance.shadow.Length-1] = attribute.Value;
                 }
-                node9 = xml.SelectNodes("/page/characterInfo/characterTab/spell")[0];
+                statsNode = xml.SelectNodes("/page/characterInfo/characterTab/spell")[0];
                 
                 Array.Resize(ref spell.critChance.rating, 1);
-                foreach (XmlAttribute node9_loopVariable35 in node9.ChildNodes[3].Attributes)
+                foreach (XmlAttribute attribute in statsNode.ChildNodes[3].Attributes)
                 {
                     Array.Resize(ref spell.critChance.rating, spell.critChance.rating.Length+1);
-                    spell.critChance.rating[spell.critChance.rating.Length-1] = node9_loopVariable35.Value;
+                    spell.critChance.rating[spell.critChance.rating.Length-1] = attribute.Value;
                 }
                 
                 Array.Resize(ref spell.penetration, 1);
-                foreach (XmlAttribute node9_loopVariable36 in node9.ChildNodes[4].Attributes)
+                foreach (XmlAttribute attribute in statsNode.ChildNodes[4].Attributes)
                 {
                     Array.Resize(ref spell.penetration, spell.penetration.Length+1);
-                    spell.penetration[spell.penetration.Length-1] = node9_loopVariable36.Value;
+                    spell.penetration[spell.penetration.Length-1] = attribute.Value;
                 }
                 
                 Array.Resize(ref spell.manaRegen, 1);
-                foreach (XmlAttribute node9_loopVariable37 in node9.ChildNodes[5].Attributes)
+                foreach (XmlAttribute attribute in statsNode.ChildNodes[5].Attributes)
                 {
                     Array.Resize(ref spell.manaRegen, spell.manaRegen.Length+1);
-                    spell.manaRegen[spell.manaRegen.Length-1] = node9_loopVariable37.Value;
+                    spell.manaRegen[spell.manaRegen.Length-1] = attribute.Value;
                 }
                 characterTab.spell = spell;
                 #endregion
                 
                 #region Defenses
                 Defenses defenses = new Defenses();
-                node9 = xml.SelectNodes("/page/characterInfo/characterTab/defenses")[0];
+                statsNode = xml.SelectNodes("/page/characterInfo/characterTab/defenses")[0];
                 
                 Array.Resize(ref defenses.armor, 1);
-                foreach (XmlAttribute node9_loopVariable38 in node9.ChildNodes[0].Attributes)
+                foreach (XmlAttribute attribute in statsNode.ChildNodes[0].Attributes)
                 {
                     Array.Resize(ref defenses.armor, defenses.armor.Length+1);
-                    defenses.armor[defenses.armor.Length-1] = node9_loopVariable38.Value;
+                    defenses.armor[defenses.armor.Length-1] = attribute.Value;
                 }
                 
                 Array.Resize(ref defenses.defense, 1);
-                foreach (XmlAttribute node9_loopVariable39 in node9.ChildNodes[1].Attributes)
+                foreach (XmlAttribute attribute in statsNode.ChildNodes[1].Attributes)
                 {
                     Array.Resize(ref defenses.defense, defenses.defense.Length+1);
-                    defenses.defense[defenses.defense.Length-1] = node9_loopVariable39.Value;
+                    defenses.defense[defenses.defense.Length-1] = attribute.Value;
                 }
                 
                 Array.Resize(ref defenses.dodge, 1);
-                foreach (XmlAttribute node9_loopVariable40 in node9.ChildNodes[2].Attributes)
+                foreach (XmlAttribute attribute in statsNode.ChildNodes[2].Attributes)
                 {
                     Array.Resize(ref defenses.dodge, defenses.dodge.Length+1);
-                    defenses.dodge[defenses.dodge.Length-1] = node9_loopVariable40.Value;
+                    defenses.dodge[defenses.dodge.Length-1] = attribute.Value;
                 }
                 
                 Array.Resize(ref defenses.parry, 1);
-                foreach (XmlAttribute node9_loopVariable41 in node9.ChildNodes[3].Attributes)
+                foreach (XmlAttribute attribute in statsNode.ChildNodes[3].Attributes)
                 {
                     Array.Resize(ref defenses.parry, defenses.parry.Length+1);
-                    defenses.parry[defenses.parry.Length-1] = node9_loopVariable41.Value;
+                    defenses.parry[defenses.parry.Length-1] = attribute.Value;
                 }
                 
                 Array.Resize(ref defenses.block, 1);
-                foreach (XmlAttribute node9_loopVariable42 in node9.ChildNodes[4].Attributes)
+                foreach (XmlAttribute attribute in statsNode.ChildNodes[4].Attributes)
                 {
                     Array.Resize(ref defenses.block, defenses.block.Length+1);
-                    defenses.block[defenses.block.Length-1] = node9_loopVariable42.Value;
+                    defenses.block[defenses.block.Length-1] = attribute.Value;
                 }
                 
                 Array.Resize(ref defenses.resilience, 1);
-                foreach (XmlAttribute node9_loopVariable43 in node9.ChildNodes[5].Attributes)
+                foreach (XmlAttribute attribute in statsNode.ChildNodes[5].Attributes)
                 {
                     Array.Resize(ref defenses.resilience, defenses.resilience.Length+1);
-                    defenses.resilience[defenses.resilience.Length-1] = node9_loopVariable43.Value;
+                    defenses.resilience[defenses.resilience.Length-1] = attribute.Value;
                 }
                 characterTab.defenses = defenses;
                 #endregion
@@ -1139,11 +1135,8 @@ namespace ArmoryData
         public void DownloadTalentTab()
         {
             string fileName = "character-talents.xml";
-            string[] split;
-            split = new string[] { armoryUrl, fileName, name, realm };
-            string url = string.Format("{0}/{1}?n={2}&r={3}", split);
-            string result;
-            result = Main.getHtml(url);
+            string url = string.Format("{0}/{1}?n={2}&r={3}", armoryUrl, fileName, name, realm);
+            string result = Main.getHtml(url);
             talentTab.talentTrees = new List<string>();
 
             // On failure talentTrees holds the single entry "0". A parse failure appends "0" after
@@ -1158,15 +1151,14 @@ namespace ArmoryData
                 XmlDocument xml = new XmlDocument();
                 xml.LoadXml(result);
 
-                XmlNodeList node = xml.SelectNodes("/page/characterInfo/talents/talentGroup");
-                foreach (XmlNode node_ in node)
+                XmlNodeList talentGroups = xml.SelectNodes("/page/characterInfo/talents/talentGroup");
+                foreach (XmlNode talentGroup in talentGroups)
                 {
                     // Each talentGroup contributes the value attribute of its first child, in
                     // document order.
-                    XmlNode node_2 = node_.ChildNodes[0];
-                    talentTab.talentTrees.Add(node_2.Attributes.GetNamedItem("value").Value);
+                    talentTab.talentTrees.Add(talentGroup.ChildNodes[0].Attributes.GetNamedItem("value").Value);
 
-                    if (node_.Attributes.GetNamedItem("active") != null)
+                    if (talentGroup.Attributes.GetNamedItem("active") != null)
                     {
                         // Count - 1 is the index of the entry just added. With no active group,
                         // active keeps its earlier value, which is 0 on a fresh object.
@@ -1229,9 +1221,7 @@ namespace ArmoryData
         public void DownloadSkillTab()
         {
             string fileName = "character-skills.xml";
-            string[] split;
-            split = new string[] { armoryUrl, fileName, name, realm };
-            string url = string.Format("{0}/{1}?n={2}&r={3}", split);
+            string url = string.Format("{0}/{1}?n={2}&r={3}", armoryUrl, fileName, name, realm);
             
             // Index 0 is a placeholder named "null", or "*ERROR*" on failure, and here the error
             // text itself is not kept. Real categories start at 1, and each category's skills[0]
@@ -1250,22 +1240,22 @@ namespace ArmoryData
             XmlDocument xml = new XmlDocument();
             xml.LoadXml(result);
             
-            XmlNodeList node = xml.SelectNodes("/page/characterInfo/skillTab/skillCategory");
-            foreach (XmlNode node_ in node)
+            XmlNodeList categoryNodes = xml.SelectNodes("/page/characterInfo/skillTab/skillCategory");
+            foreach (XmlNode categoryNode in categoryNodes)
             {
                 Array.Resize(ref skillTab.skillCategories, skillTab.skillCategories.Length + 1);
                 SkillCategory category = new SkillCategory();
                 category.skills = new Skill[1];
                 
-                category.key = node_.Attributes.GetNamedItem("key").Value;
-                category.name = node_.Attributes.GetNamedItem("name").Value;
-                foreach (XmlNode node_2 in node_.ChildNodes)
+                category.key = categoryNode.Attributes.GetNamedItem("key").Value;
+                category.name = categoryNode.Attributes.GetNamedItem("name").Value;
+                foreach (XmlNode skillNode in categoryNode.ChildNodes)
                 {
                     Skill skill;
-                    skill.key = node_2.Attributes.GetNamedItem("key").Value;
-                    skill.max = Convert.ToInt32(node_2.Attributes.GetNamedItem("max").Value);
-                    skill.name = node_2.Attributes.GetNamedItem("name").Value;
-                    skill.value = Convert.ToInt32(node_2.Attributes.GetNamedItem("value").Value);
+                    skill.key = skillNode.Attributes.GetNamedItem("key").Value;
+                    skill.max = Convert.ToInt32(skillNode.Attributes.GetNamedItem("max").Value);
+                    skill.name = skillNode.Attributes.GetNamedItem("name").Value;
+                    skill.value = Convert.ToInt32(skillNode.Attributes.GetNamedItem("value").Value);
 
                     Array.Resize(ref category.skills, category.skills.Length+1);
                     category.skills[category.skills.Length - 1] = skill;
@@ -1277,9 +1267,7 @@ namespace ArmoryData
         public void DownloadReputationTab()
         {
             string fileName = "character-reputation.xml";
-            string[] split;
-            split = new string[] { armoryUrl, fileName, name, realm };
-            string url = string.Format("{0}/{1}?n={2}&r={3}", split);
+            string url = string.Format("{0}/{1}?n={2}&r={3}", armoryUrl, fileName, name, realm);
             // Index 0 is a placeholder named "null", or the error text on failure. Real categories
             // start at index 1, and each category's factions likewise start at index 1.
             reputationTab.factionCategories = new FactionCategory[1];
@@ -1293,18 +1281,18 @@ namespace ArmoryData
             }
             XmlDocument xml = new XmlDocument();
             xml.LoadXml(result);
-            XmlNodeList node = xml.SelectNodes("/page/characterInfo/reputationTab/faction");
-            foreach (XmlNode node_ in node)
+            XmlNodeList factionNodes = xml.SelectNodes("/page/characterInfo/reputationTab/faction");
+            foreach (XmlNode categoryNode in factionNodes)
             {
                 // Only faction nodes that carry a header attribute become categories, and their
                 // children become the factions. Header-less top-level factions are not kept.
-                if (node_.Attributes.GetNamedItem("header") != null)
+                if (categoryNode.Attributes.GetNamedItem("header") != null)
                 {
                     Array.Resize(ref reputationTab.factionCategories, reputationTab.factionCategories.Length + 1);
                     FactionCategory category;
                     category.factions = new Faction[1];
-                    category.key = node_.Attributes.GetNamedItem("key").Value;
-                    category.name = node_.Attributes.GetNamedItem("name").Value;
+                    category.key = categoryNode.Attributes.GetNamedItem("key").Value;
+                    category.name = categoryNode.Attributes.GetNamedItem("name").Value;
                     //fix the names of some of the home cities (alliance has them home and forces, horde home and expedition 
                     //the last expansion changed it to home and vanguard for both)
                     if (category.name == "Alliance" || category.name == "Horde")
@@ -1321,12 +1309,12 @@ namespace ArmoryData
                         category.name = "Vanguard";
                     }
                     
-                    foreach (XmlNode node_2 in node_.ChildNodes)
+                    foreach (XmlNode factionNode in categoryNode.ChildNodes)
                     {
                         Array.Resize(ref category.factions, category.factions.Length + 1);
-                        category.factions[category.factions.Length - 1].key = node_2.Attributes.GetNamedItem("key").Value;
-                        category.factions[category.factions.Length - 1].name = node_2.Attributes.GetNamedItem("name").Value;
-                        category.factions[category.factions.Length - 1].reputation = Convert.ToInt32(node_2.Attributes.GetNamedItem("reputation").Value);
+                        category.factions[category.factions.Length - 1].key = factionNode.Attributes.GetNamedItem("key").Value;
+                        category.factions[category.factions.Length - 1].name = factionNode.Attributes.GetNamedItem("name").Value;
+                        category.factions[category.factions.Length - 1].reputation = Convert.ToInt32(factionNode.Attributes.GetNamedItem("reputation").Value);
 
                         int rep = category.factions[category.factions.Length - 1].reputation;
 
@@ -1396,9 +1384,7 @@ namespace ArmoryData
         public void DownloadAchievements()
         {
             string fileName = "character-achievements.xml";
-            string[] split;
-            split = new string[] { armoryUrl, fileName, name, realm };
-            string url = string.Format("{0}/{1}?n={2}&r={3}", split);
+            string url = string.Format("{0}/{1}?n={2}&r={3}", armoryUrl, fileName, name, realm);
             // Clears any earlier result first, so recentAchievements stays null when the first
             // request fails.
             achievements = new Achievements(); //reset for safety
@@ -1421,38 +1407,38 @@ namespace ArmoryData
             // Index 0 is a placeholder titled "null", and recent achievements start at index 1.
             achievements.recentAchievements = new Achievement[1];
             achievements.recentAchievements[0].title = "null";
-            // The summary "c" element supplies the totals. If it is absent, node is null and the
-            // next line throws.
-            XmlNode node = xml.SelectNodes("/page/achievements/summary/c")[0];
-            achievements.points = Convert.ToInt32(node.Attributes.GetNamedItem("points").Value);
-            achievements.earned = Convert.ToInt32(node.Attributes.GetNamedItem("earned").Value);
-            achievements.total = Convert.ToInt32(node.Attributes.GetNamedItem("total").Value);
-            XmlNodeList node_ = xml.SelectNodes("/page/achievements/summary/achievement");
-            foreach (XmlNode node_2 in node_)
+            // The summary "c" element supplies the totals. If it is absent, summaryNode is null and
+            // the next line throws.
+            XmlNode summaryNode = xml.SelectNodes("/page/achievements/summary/c")[0];
+            achievements.points = Convert.ToInt32(summaryNode.Attributes.GetNamedItem("points").Value);
+            achievements.earned = Convert.ToInt32(summaryNode.Attributes.GetNamedItem("earned").Value);
+            achievements.total = Convert.ToInt32(summaryNode.Attributes.GetNamedItem("total").Value);
+            XmlNodeList nodes = xml.SelectNodes("/page/achievements/summary/achievement");
+            foreach (XmlNode achievementNode in nodes)
             {
                 Array.Resize(ref achievements.recentAchievements, achievements.recentAchievements.Length + 1);
                 Achievement achievement = new Achievement();
-                achievement.categoryId = Convert.ToInt32(node_2.Attributes.GetNamedItem("categoryId").Value);
+                achievement.categoryId = Convert.ToInt32(achievementNode.Attributes.GetNamedItem("categoryId").Value);
                 try
                 {
                     // GetNamedItem returns null for a missing attribute, so .Value throws and the
                     // field keeps its default. For this attribute, that leaves dateCompleted null
                     // for unearned achievements.
-                    achievement.dateCompleted = node_2.Attributes.GetNamedItem("dateCompleted").Value;
+                    achievement.dateCompleted = achievementNode.Attributes.GetNamedItem("dateCompleted").Value;
                 }
                 catch { }
-                achievement.description = node_2.Attributes.GetNamedItem("desc").Value;
-                achievement.icon = node_2.Attributes.GetNamedItem("icon").Value;
+                achievement.description = achievementNode.Attributes.GetNamedItem("desc").Value;
+                achievement.icon = achievementNode.Attributes.GetNamedItem("icon").Value;
                 try
                 {
-                    achievement.points = Convert.ToInt32(node_2.Attributes.GetNamedItem("points").Value);
+                    achievement.points = Convert.ToInt32(achievementNode.Attributes.GetNamedItem("points").Value);
                 }
                 catch { }
-                achievement.title = node_2.Attributes.GetNamedItem("title").Value;
-                achievement.id = Convert.ToInt32(node_2.Attributes.GetNamedItem("id").Value);
+                achievement.title = achievementNode.Attributes.GetNamedItem("title").Value;
+                achievement.id = Convert.ToInt32(achievementNode.Attributes.GetNamedItem("id").Value);
                 try
                 {
-                    achievement.reward = node_2.Attributes.GetNamedItem("reward").Value;
+                    achievement.reward = achievementNode.Attributes.GetNamedItem("reward").Value;
                 }
                 catch
                 {
@@ -1464,22 +1450,22 @@ namespace ArmoryData
             }
             #endregion
             #region Achievement Categories
-            node_ = xml.SelectSingleNode("/page/achievements/rootCategories").ChildNodes;
-            foreach (XmlNode node_2 in node_)
+            nodes = xml.SelectSingleNode("/page/achievements/rootCategories").ChildNodes;
+            foreach (XmlNode categoryNode in nodes)
             {
                 Array.Resize(ref achievements.categories, achievements.categories.Length + 1);
                 Category category = new Category();
-                category.id = Convert.ToInt32(node_2.Attributes.GetNamedItem("id").Value);
-                category.name = node_2.Attributes.GetNamedItem("name").Value;
+                category.id = Convert.ToInt32(categoryNode.Attributes.GetNamedItem("id").Value);
+                category.name = categoryNode.Attributes.GetNamedItem("name").Value;
                 category.subCategories = new string[1];
                 category.achievements = new Achievement[1];
-                foreach (XmlNode node_3 in node_2.ChildNodes)
+                foreach (XmlNode subCategoryNode in categoryNode.ChildNodes)
                 {
                     // Each name goes into the spare last slot and then a new spare slot is added.
                     // The shrink after the loop removes the spare, so this array holds exactly one
                     // entry per child. For example, with two children it grows [_] to [a,_] to
                     // [a,b,_], then shrinks to [a,b]. With no children it ends empty.
-                    category.subCategories[category.subCategories.Length - 1] = node_3.Attributes.GetNamedItem("name").Value;
+                    category.subCategories[category.subCategories.Length - 1] = subCategoryNode.Attributes.GetNamedItem("name").Value;
                     Array.Resize(ref category.subCategories, category.subCategories.Length + 1);
 
                 }
@@ -1490,14 +1476,13 @@ namespace ArmoryData
             }
 
             #region For Each Category
-            for (int ID = 0; ID <= achievements.categories.Length - 1; ID++)
+            for (int i = 0; i <= achievements.categories.Length - 1; i++)
             {
-                #region Download achieement node
-                Category currentCategory = achievements.categories[ID];
+                #region Download achieement summaryNode
+                Category currentCategory = achievements.categories[i];
                 // Reuses the same page name, adding c=<category id> to fetch one category's
                 // achievements.
-                split = new string[] { armoryUrl, fileName, name, realm, currentCategory.id.ToString() };
-                url = string.Format("{0}/{1}?n={2}&r={3}&c={4}", split);
+                url = string.Format("{0}/{1}?n={2}&r={3}&c={4}", armoryUrl, fileName, name, realm, currentCategory.id.ToString());
                 result = Main.getHtml(url);
                 #endregion
 
@@ -1509,25 +1494,25 @@ namespace ArmoryData
                     // is not inside a try, so malformed XML throws to the caller.
                     xml.LoadXml(result);
 
-                    #region Achievements node
+                    #region Achievements summaryNode
                     // The path is relative to the document, so it matches only when the category
                     // page's root element is named "achievements".
-                    node_ = xml.SelectNodes("achievements/category/achievement");
-                    foreach (XmlNode node_2 in node_)
+                    nodes = xml.SelectNodes("achievements/category/achievement");
+                    foreach (XmlNode achievementNode in nodes)
                     {
                         Achievement achievement = new Achievement();
-                        achievement.categoryId = Convert.ToInt32(node_2.Attributes.GetNamedItem("categoryId").Value);
+                        achievement.categoryId = Convert.ToInt32(achievementNode.Attributes.GetNamedItem("categoryId").Value);
                         try
                         {
-                            achievement.dateCompleted = node_2.Attributes.GetNamedItem("dateCompleted").Value;
+                            achievement.dateCompleted = achievementNode.Attributes.GetNamedItem("dateCompleted").Value;
                         }
                         catch { }
-                        achievement.description = node_2.Attributes.GetNamedItem("desc").Value;
-                        achievement.icon = node_2.Attributes.GetNamedItem("icon").Value;
-                        achievement.id = Convert.ToInt32(node_2.Attributes.GetNamedItem("id").Value);
+                        achievement.description = achievementNode.Attributes.GetNamedItem("desc").Value;
+                        achievement.icon = achievementNode.Attributes.GetNamedItem("icon").Value;
+                        achievement.id = Convert.ToInt32(achievementNode.Attributes.GetNamedItem("id").Value);
                         try
                         {
-                            achievement.points = Convert.ToInt32(node_2.Attributes.GetNamedItem("points").Value);
+                            achievement.points = Convert.ToInt32(achievementNode.Attributes.GetNamedItem("points").Value);
                         }
                         catch
                         {
@@ -1537,23 +1522,23 @@ namespace ArmoryData
                         }
                         try
                         {
-                            achievement.reward = node_2.Attributes.GetNamedItem("reward").Value;
+                            achievement.reward = achievementNode.Attributes.GetNamedItem("reward").Value;
                         }
                         catch { }
-                        achievement.title = node_2.Attributes.GetNamedItem("title").Value;
+                        achievement.title = achievementNode.Attributes.GetNamedItem("title").Value;
                         // criteria[0] is an empty placeholder, and real criteria start at index 1.
                         achievement.criteria = new Criteria[1];
 
-                        #region Criteria node
-                        XmlNodeList xw = node_2.SelectNodes("criteria");
-                        foreach (XmlNode xq in xw)
+                        #region Criteria summaryNode
+                        XmlNodeList criteriaNodes = achievementNode.SelectNodes("criteria");
+                        foreach (XmlNode criteriaNode in criteriaNodes)
                         {
                             Criteria criteria = new Criteria();
                             try
                             {
                                 // A criterion counts as complete exactly when it has a date
                                 // attribute.
-                                criteria.complete = xq.Attributes.GetNamedItem("date") != null;
+                                criteria.complete = criteriaNode.Attributes.GetNamedItem("date") != null;
                             }
                             catch
                             {
@@ -1564,31 +1549,31 @@ namespace ArmoryData
                                 // Falls back to maxQuantityGold when maxQuantity is missing, and
                                 // to 0 when both are missing. quantity below follows the same rule
                                 // with quantityGold.
-                                criteria.maxQuantity = Convert.ToInt32(xq.Attributes.GetNamedItem("maxQuantity").Value);
+                                criteria.maxQuantity = Convert.ToInt32(criteriaNode.Attributes.GetNamedItem("maxQuantity").Value);
                             }
                             catch
                             {
                                 try
                                 {
-                                    criteria.maxQuantity = Convert.ToInt32(xq.Attributes.GetNamedItem("maxQuantityGold").Value);
+                                    criteria.maxQuantity = Convert.ToInt32(criteriaNode.Attributes.GetNamedItem("maxQuantityGold").Value);
                                 }
                                 catch { }
                             }
                             try
                             {
-                                criteria.quantity = Convert.ToInt32(xq.Attributes.GetNamedItem("quantity").Value);
+                                criteria.quantity = Convert.ToInt32(criteriaNode.Attributes.GetNamedItem("quantity").Value);
                             }
                             catch
                             {
                                 try
                                 {
-                                    criteria.quantity = Convert.ToInt32(xq.Attributes.GetNamedItem("quantityGold").Value);
+                                    criteria.quantity = Convert.ToInt32(criteriaNode.Attributes.GetNamedItem("quantityGold").Value);
                                 }
                                 catch { }
                             }
                             try
                             {
-                                criteria.name = xq.Attributes.GetNamedItem("name").Value;
+                                criteria.name = criteriaNode.Attributes.GetNamedItem("name").Value;
                             }
                             catch
                             {
@@ -1603,7 +1588,7 @@ namespace ArmoryData
                         // currentCategory is a copy of the struct, so the grown achievements array
                         // is only kept because the copy is written back into the list here.
                         // Without this line every added achievement would be lost.
-                        achievements.categories[ID] = currentCategory;
+                        achievements.categories[i] = currentCategory;
 
                     }
                     #endregion
@@ -1616,9 +1601,7 @@ namespace ArmoryData
         public void DownloadArenaTeams()
         {
             string fileName = "character-arenateams.xml";
-            string[] split;
-            split = new string[] { armoryUrl, fileName, name, realm };
-            string url = string.Format("{0}/{1}?n={2}&r={3}", split);
+            string url = string.Format("{0}/{1}?n={2}&r={3}", armoryUrl, fileName, name, realm);
             // arenaTeams[0] is a placeholder named "null", or the error text. Teams parsed from
             // the page start at index 1.
             arenaTeams = new ArenaTeam[1];
@@ -1631,73 +1614,71 @@ namespace ArmoryData
             }
             XmlDocument xml = new XmlDocument();
             xml.LoadXml(result);
-            XmlNodeList node = xml.SelectNodes("/page/characterInfo/character/arenaTeams/arenaTeam");
-            foreach (XmlNode node_ in node)
+            XmlNodeList teamNodes = xml.SelectNodes("/page/characterInfo/character/arenaTeams/arenaTeam");
+            foreach (XmlNode teamNode in teamNodes)
             {
                 Array.Resize(ref arenaTeams, arenaTeams.Length + 1);
                 ArenaTeam team = new ArenaTeam();
                 // members[0] is an empty placeholder Member, and real members start at index 1.
                 Array.Resize(ref team.members, 1);
                 team.members[team.members.Length - 1] = new Member();
-                team.battleGroup = node_.Attributes.GetNamedItem("battleGroup").Value;
-                team.faction = node_.Attributes.GetNamedItem("faction").Value;
-                team.factionId = Convert.ToInt32(node_.Attributes.GetNamedItem("factionId").Value);
-                team.gamesPlayed = Convert.ToInt32(node_.Attributes.GetNamedItem("gamesPlayed").Value);
-                team.gamesWon = Convert.ToInt32(node_.Attributes.GetNamedItem("gamesWon").Value);
-                team.lastSeasonRanking = Convert.ToInt32(node_.Attributes.GetNamedItem("lastSeasonRanking").Value);
-                team.name = node_.Attributes.GetNamedItem("name").Value;
-                team.ranking = Convert.ToInt32(node_.Attributes.GetNamedItem("ranking").Value);
-                team.rating = Convert.ToInt32(node_.Attributes.GetNamedItem("rating").Value);
-                team.realm = node_.Attributes.GetNamedItem("realm").Value;
-                team.realmUrl = node_.Attributes.GetNamedItem("realmUrl").Value;
-                team.seasonGamesWon = Convert.ToInt32(node_.Attributes.GetNamedItem("seasonGamesWon").Value);
-                team.seasonGamesPlayed = Convert.ToInt32(node_.Attributes.GetNamedItem("seasonGamesPlayed").Value);
-                team.size = Convert.ToInt32(node_.Attributes.GetNamedItem("size").Value);
+                team.battleGroup = teamNode.Attributes.GetNamedItem("battleGroup").Value;
+                team.faction = teamNode.Attributes.GetNamedItem("faction").Value;
+                team.factionId = Convert.ToInt32(teamNode.Attributes.GetNamedItem("factionId").Value);
+                team.gamesPlayed = Convert.ToInt32(teamNode.Attributes.GetNamedItem("gamesPlayed").Value);
+                team.gamesWon = Convert.ToInt32(teamNode.Attributes.GetNamedItem("gamesWon").Value);
+                team.lastSeasonRanking = Convert.ToInt32(teamNode.Attributes.GetNamedItem("lastSeasonRanking").Value);
+                team.name = teamNode.Attributes.GetNamedItem("name").Value;
+                team.ranking = Convert.ToInt32(teamNode.Attributes.GetNamedItem("ranking").Value);
+                team.rating = Convert.ToInt32(teamNode.Attributes.GetNamedItem("rating").Value);
+                team.realm = teamNode.Attributes.GetNamedItem("realm").Value;
+                team.realmUrl = teamNode.Attributes.GetNamedItem("realmUrl").Value;
+                team.seasonGamesWon = Convert.ToInt32(teamNode.Attributes.GetNamedItem("seasonGamesWon").Value);
+                team.seasonGamesPlayed = Convert.ToInt32(teamNode.Attributes.GetNamedItem("seasonGamesPlayed").Value);
+                team.size = Convert.ToInt32(teamNode.Attributes.GetNamedItem("size").Value);
 
                 #region Members
                 // Members are read from the team's second child by position.
-                XmlNode node_2 = node_.ChildNodes[1];
-                XmlNodeList node_3 = node_2.ChildNodes;
-                foreach (XmlNode node_4 in node_3)
+                foreach (XmlNode memberNode in teamNode.ChildNodes[1].ChildNodes)
                 {
                     Array.Resize(ref team.members, team.members.Length + 1);
                     Member member;
 
-                    member.battleGroup = node_4.Attributes.GetNamedItem("battleGroup").Value;
-                    member.charUrl = node_4.Attributes.GetNamedItem("charUrl").Value;
-                    member.class_ = node_4.Attributes.GetNamedItem("class").Value;
-                    member.classId = Convert.ToInt32(node_4.Attributes.GetNamedItem("classId").Value);
-                    member.contribution = Convert.ToInt32(node_4.Attributes.GetNamedItem("contribution").Value);
-                    member.gamesPlayed = Convert.ToInt32(node_4.Attributes.GetNamedItem("gamesPlayed").Value);
-                    member.gamesWon = Convert.ToInt32(node_4.Attributes.GetNamedItem("gamesWon").Value);
-                    member.gender = node_4.Attributes.GetNamedItem("gender").Value;
-                    member.genderId = Convert.ToInt32(node_4.Attributes.GetNamedItem("genderId").Value);
+                    member.battleGroup = memberNode.Attributes.GetNamedItem("battleGroup").Value;
+                    member.charUrl = memberNode.Attributes.GetNamedItem("charUrl").Value;
+                    member.class_ = memberNode.Attributes.GetNamedItem("class").Value;
+                    member.classId = Convert.ToInt32(memberNode.Attributes.GetNamedItem("classId").Value);
+                    member.contribution = Convert.ToInt32(memberNode.Attributes.GetNamedItem("contribution").Value);
+                    member.gamesPlayed = Convert.ToInt32(memberNode.Attributes.GetNamedItem("gamesPlayed").Value);
+                    member.gamesWon = Convert.ToInt32(memberNode.Attributes.GetNamedItem("gamesWon").Value);
+                    member.gender = memberNode.Attributes.GetNamedItem("gender").Value;
+                    member.genderId = Convert.ToInt32(memberNode.Attributes.GetNamedItem("genderId").Value);
                     // guild and guildUrl become "" when absent, but guildId is required and a
                     // missing one throws.
                     try
                     {
-                        member.guild = node_4.Attributes.GetNamedItem("guild").Value;
+                        member.guild = memberNode.Attributes.GetNamedItem("guild").Value;
                     }
                     catch
                     {
                         member.guild = "";
                     }
-                    member.guildId = Convert.ToInt32(node_4.Attributes.GetNamedItem("guildId").Value);
+                    member.guildId = Convert.ToInt32(memberNode.Attributes.GetNamedItem("guildId").Value);
                     try
                     {
-                        member.guildUrl = node_4.Attributes.GetNamedItem("guildUrl").Value;
+                        member.guildUrl = memberNode.Attributes.GetNamedItem("guildUrl").Value;
                     }
                     catch
                     {
                         member.guildUrl = "";
                     }
 
-                    member.name = node_4.Attributes.GetNamedItem("name").Value;
-                    member.race = node_4.Attributes.GetNamedItem("race").Value;
-                    member.raceId = Convert.ToInt32(node_4.Attributes.GetNamedItem("raceId").Value);
-                    member.seasonGamesPlayed = Convert.ToInt32(node_4.Attributes.GetNamedItem("seasonGamesPlayed").Value);
-                    member.seasonGamesWon = Convert.ToInt32(node_4.Attributes.GetNamedItem("seasonGamesWon").Value);
-                    member.teamRank = Convert.ToInt32(node_4.Attributes.GetNamedItem("teamRank").Value);
+                    member.name = memberNode.Attributes.GetNamedItem("name").Value;
+                    member.race = memberNode.Attributes.GetNamedItem("race").Value;
+                    member.raceId = Convert.ToInt32(memberNode.Attributes.GetNamedItem("raceId").Value);
+                    member.seasonGamesPlayed = Convert.ToInt32(memberNode.Attributes.GetNamedItem("seasonGamesPlayed").Value);
+                    member.seasonGamesWon = Convert.ToInt32(memberNode.Attributes.GetNamedItem("seasonGamesWon").Value);
+                    member.teamRank = Convert.ToInt32(memberNode.Attributes.GetNamedItem("teamRank").Value);
                     team.members[team.members.Length - 1] = member;
                 }
                 #endregion
